@@ -1,0 +1,9 @@
+namespace Core.Message
+{
+    public enum PacketType
+    {
+        Simple = 0,
+        Request = 1,
+        Reply = 2
+    }
+}

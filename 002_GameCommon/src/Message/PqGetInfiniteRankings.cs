@@ -1,0 +1,17 @@
+using ProtoBuf;
+using Core.Message;
+using GameCommon.Model;
+using GameCommon.Data;
+using TypeAlias;
+
+namespace GameCommon.Message
+{
+    /// <summary>
+    /// Request with no payload. The server answers with PrGetInfiniteRankings.
+    /// </summary>
+    [ProtoContract]
+    [TypeAlias]
+    public class PqGetInfiniteRankings : MessageBase
+    {
+    }
+}

@@ -1,0 +1,774 @@
+namespace Extract.GameCommonSerializer {
+    using System;
+    
+    
+    public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeModel {
+        
+        /// <summary>
+        /// Every enum is written as field 1, a varint, with a fixed wire number for each member.
+        /// These numbers are what the other side decodes. Changing one, or reusing a gap (5–10,
+        /// 19–20, 25–30), changes the meaning of data that is already stored or in transit. Members
+        /// not listed are rejected, so a new member needs a branch here and in the matching Read.
+        /// </summary>
+        private static void Write(global::GameCommon.Data.GoodsType a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Data.GoodsType.Ram)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Sd)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.UserExp)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.FriendPoint)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.SdGacha)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Buddy)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Equipment)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Asset)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.GachaMedal)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Drive)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Honor)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Memory)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Voice)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Win)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Challenge)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.Ev)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.SupportCharacter)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(24, b);
+            }
+            else if ((a == global::GameCommon.Data.GoodsType.ChallengeHighScore)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        /// <summary>
+        /// Reads only the varint value and assumes the caller has already consumed the field
+        /// header. Parameter a is not used, so the result depends only on the number read. r stays
+        /// at its default only on the path that ends in the enum exception.
+        /// </summary>
+        private static global::GameCommon.Data.GoodsType Read(global::GameCommon.Data.GoodsType a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Data.GoodsType r = default(global::GameCommon.Data.GoodsType);
+            int i = b.ReadInt32();
+            if ((i == 0)) {
+                r = global::GameCommon.Data.GoodsType.Ram;
+            }
+            else if ((i == 1)) {
+                r = global::GameCommon.Data.GoodsType.Sd;
+            }
+            else if ((i == 2)) {
+                r = global::GameCommon.Data.GoodsType.UserExp;
+            }
+            else if ((i == 3)) {
+                r = global::GameCommon.Data.GoodsType.FriendPoint;
+            }
+            else if ((i == 4)) {
+                r = global::GameCommon.Data.GoodsType.SdGacha;
+            }
+            else if ((i == 11)) {
+                r = global::GameCommon.Data.GoodsType.Buddy;
+            }
+            else if ((i == 12)) {
+                r = global::GameCommon.Data.GoodsType.Equipment;
+            }
+            else if ((i == 13)) {
+                r = global::GameCommon.Data.GoodsType.Asset;
+            }
+            else if ((i == 14)) {
+                r = global::GameCommon.Data.GoodsType.GachaMedal;
+            }
+            else if ((i == 15)) {
+                r = global::GameCommon.Data.GoodsType.Drive;
+            }
+            else if ((i == 16)) {
+                r = global::GameCommon.Data.GoodsType.Honor;
+            }
+            else if ((i == 17)) {
+                r = global::GameCommon.Data.GoodsType.Memory;
+            }
+            else if ((i == 18)) {
+                r = global::GameCommon.Data.GoodsType.Voice;
+            }
+            else if ((i == 21)) {
+                r = global::GameCommon.Data.GoodsType.Win;
+            }
+            else if ((i == 22)) {
+                r = global::GameCommon.Data.GoodsType.Challenge;
+            }
+            else if ((i == 23)) {
+                r = global::GameCommon.Data.GoodsType.Ev;
+            }
+            else if ((i == 24)) {
+                r = global::GameCommon.Data.GoodsType.SupportCharacter;
+            }
+            else if ((i == 31)) {
+                r = global::GameCommon.Data.GoodsType.ChallengeHighScore;
+            }
+            else {
+                // Numbers that have no branch, including gaps such as 5 or 19, are rejected here
+                // instead of being turned into a default member.
+                b.ThrowEnumException(typeof(global::GameCommon.Data.GoodsType), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// No member maps to 0. Wire value 0 is never written, and reading 0 is rejected.
+        /// </summary>
+        private static void Write(global::GameCommon.Data.DynDataId a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Data.DynDataId.DeckBuddyDiscDynDataId)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((a == global::GameCommon.Data.DynDataId.DeckBuddy)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((a == global::GameCommon.Data.DynDataId.SortieMission)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        /// <summary>
+        /// Must map exactly the numbers the writer above uses: 1, 2 and 11.
+        /// </summary>
+        private static global::GameCommon.Data.DynDataId Read(global::GameCommon.Data.DynDataId a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Data.DynDataId r = default(global::GameCommon.Data.DynDataId);
+            int i = b.ReadInt32();
+            if ((i == 1)) {
+                r = global::GameCommon.Data.DynDataId.DeckBuddyDiscDynDataId;
+            }
+            else if ((i == 2)) {
+                r = global::GameCommon.Data.DynDataId.DeckBuddy;
+            }
+            else if ((i == 11)) {
+                r = global::GameCommon.Data.DynDataId.SortieMission;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Data.DynDataId), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// The wire numbers follow this listed order: S, A, B, C and D, then S5, S4 and S3. They do
+        /// not follow any ranking, so comparing wire numbers does not compare grades.
+        /// </summary>
+        private static void Write(global::GameCommon.Model.UserStageGrade a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Model.UserStageGrade.S)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.A)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.B)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.C)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.D)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.S5)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.S4)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+            }
+            else if ((a == global::GameCommon.Model.UserStageGrade.S3)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        /// <summary>
+        /// Must stay the exact inverse of the writer above, member by member.
+        /// </summary>
+        private static global::GameCommon.Model.UserStageGrade Read(global::GameCommon.Model.UserStageGrade a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Model.UserStageGrade r = default(global::GameCommon.Model.UserStageGrade);
+            int i = b.ReadInt32();
+            if ((i == 0)) {
+                r = global::GameCommon.Model.UserStageGrade.S;
+            }
+            else if ((i == 1)) {
+                r = global::GameCommon.Model.UserStageGrade.A;
+            }
+            else if ((i == 2)) {
+                r = global::GameCommon.Model.UserStageGrade.B;
+            }
+            else if ((i == 3)) {
+                r = global::GameCommon.Model.UserStageGrade.C;
+            }
+            else if ((i == 4)) {
+                r = global::GameCommon.Model.UserStageGrade.D;
+            }
+            else if ((i == 5)) {
+                r = global::GameCommon.Model.UserStageGrade.S5;
+            }
+            else if ((i == 6)) {
+                r = global::GameCommon.Model.UserStageGrade.S4;
+            }
+            else if ((i == 7)) {
+                r = global::GameCommon.Model.UserStageGrade.S3;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Model.UserStageGrade), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// The numbers run from 0 to 5 without gaps. They are still mapped member by member, so
+        /// reordering the enum does not change the wire.
+        /// </summary>
+        private static void Write(global::GameCommon.Data.EndlessGuildLeagueType a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Low)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+            }
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Middle)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.High)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Rainbow)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+            }
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Open)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.PartnerOpen)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        private static global::GameCommon.Data.EndlessGuildLeagueType Read(global::GameCommon.Data.EndlessGuildLeagueType a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Data.EndlessGuildLeagueType r = default(global::GameCommon.Data.EndlessGuildLeagueType);
+            int i = b.ReadInt32();
+            if ((i == 0)) {
+                r = global::GameCommon.Data.EndlessGuildLeagueType.Low;
+            }
+            else if ((i == 1)) {
+                r = global::GameCommon.Data.EndlessGuildLeagueType.Middle;
+            }
+            else if ((i == 2)) {
+                r = global::GameCommon.Data.EndlessGuildLeagueType.High;
+            }
+            else if ((i == 3)) {
+                r = global::GameCommon.Data.EndlessGuildLeagueType.Rainbow;
+            }
+            else if ((i == 4)) {
+                r = global::GameCommon.Data.EndlessGuildLeagueType.Open;
+            }
+            else if ((i == 5)) {
+                r = global::GameCommon.Data.EndlessGuildLeagueType.PartnerOpen;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Data.EndlessGuildLeagueType), i);
+            }
+            return r;
+        }
+        
+        private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::GameCommon.Message.HallOfFameData> a, global::ProtoBuf.ProtoWriter b) {
+            // The key is always written, even when it is 0, so a zero key makes the round trip.
+            int writeValue1 = a.Key;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(writeValue1, b);
+            global::GameCommon.Message.HallOfFameData writeValue2 = a.Value;
+            // A null value writes no field 2. Reading it back then leaves the value from the pair
+            // passed to Read.
+            if ((writeValue2 != null)) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                // StartSubItem and EndSubItem bracket the nested message's length prefix and must
+                // always be called as a pair.
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(writeValue2, b);
+                global::Extract.GameCommonSerializer.GameCommonSerializer.Write(writeValue2, b);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        
+        /// <summary>
+        /// Starts from the pair passed in, so a missing field 1 keeps a.Key and a missing field 2
+        /// keeps a.Value. The result is a new pair because KeyValuePair has no setters.
+        /// </summary>
+        private static global::System.Collections.Generic.KeyValuePair<int, global::GameCommon.Message.HallOfFameData> Read(global::System.Collections.Generic.KeyValuePair<int, global::GameCommon.Message.HallOfFameData> a, global::ProtoBuf.ProtoReader b) {
+            int k = a.Key;
+            global::GameCommon.Message.HallOfFameData v = a.Value;
+            int i;
+            // The loop ends when ReadFieldHeader returns 0, which happens at the end of the
+            // enclosing sub-item or stream.
+            while ((0 < (i = b.ReadFieldHeader()))) {
+                switch (i) {
+                    case 1:
+                        k = b.ReadInt32();
+                        break;
+                    case 2:
+                        // Reads into the existing value, so a field 2 that appears more than once
+                        // is merged into the same object.
+                        global::GameCommon.Message.HallOfFameData cursor2 = v;
+                        global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                        global::GameCommon.Message.HallOfFameData item2 = global::Extract.GameCommonSerializer.GameCommonSerializer.Read(cursor2, b);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        // If the nested read gives null, the previous value is kept.
+                        if ((item2 != null)) {
+                            v = item2;
+                        }
+                        break;
+                    // Unknown fields are skipped so extra fields do not stop the entry from
+                    // decoding.
+                    default:
+                        b.SkipField();
+                        break;
+                }
+            }
+            return new System.Collections.Generic.KeyValuePair<int, global::GameCommon.Message.HallOfFameData>(k, v);
+        }
+        
+        /// <summary>
+        /// Writes the clock sync data. SystemUtcNow and ScaleOrigin are always written, even when
+        /// they hold default(DateTime). The other four fields are written only when they differ
+        /// from TimeSpan.Zero, 0 or null. A reader therefore sees a missing field 2, 3, 5 or 6 as
+        /// "keep the target's current value", never as an explicit zero.
+        /// </summary>
+        private static void Write(global::Core.Utility.Clock.SyncData a, global::ProtoBuf.ProtoWriter b) {
+            global::System.DateTime writeValue1 = a.SystemUtcNow;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+			// The DateTime goes out length-delimited, which matches the String wire type in the
+			// header above. The header and the helper call must change together, or the reader
+			// misreads the field.
+			global::ProtoBuf.BclHelpers.WriteDateTime(writeValue1, b);
+            System.TimeSpan writeValue2 = a.ShiftOffset;
+            // A zero offset is left off the wire and read back as whatever a already holds.
+            if ((writeValue2 != System.TimeSpan.Zero)) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+				global::ProtoBuf.BclHelpers.WriteTimeSpan(writeValue2, b);
+            }
+            int writeValue3 = a.Scale;
+            // Scale 0 is omitted, the same as the zero offsets.
+            if ((writeValue3 != 0)) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(writeValue3, b);
+            }
+            global::System.DateTime writeValue4 = a.ScaleOrigin;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
+			global::ProtoBuf.BclHelpers.WriteDateTime(writeValue4, b);
+            string writeValue5 = a.ServiceTimeZoneId;
+            // Only null is skipped. An empty string is still written as field 5 with length 0.
+            if ((writeValue5 != null)) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+                global::ProtoBuf.ProtoWriter.WriteString(writeValue5, b);
+            }
+            System.TimeSpan writeValue6 = a.ServiceTimeBaseUtcOffset;
+            if ((writeValue6 != System.TimeSpan.Zero)) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
+				global::ProtoBuf.BclHelpers.WriteTimeSpan(writeValue6, b);
+            }
+        }
+        
+        /// <summary>
+        /// Assigns each field found onto a and returns a; it builds no new instance. Fields the
+        /// writer left out (zero offsets, Scale 0, a null time zone id) are not reset here, so a
+        /// must already hold those defaults. For example, decoding data written with Scale 0 into
+        /// an instance whose Scale is 2 leaves Scale at 2.
+        /// </summary>
+        private static global::Core.Utility.Clock.SyncData Read(global::Core.Utility.Clock.SyncData a, global::ProtoBuf.ProtoReader b) {
+            int i;
+            while ((0 < (i = b.ReadFieldHeader()))) {
+                switch (i) {
+                    case 1:
+                        var local1 = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+						a.SystemUtcNow = local1;
+                        break;
+                    case 2:
+                        var local2 = global::ProtoBuf.BclHelpers.ReadTimeSpan(b);
+						a.ShiftOffset = local2;
+                        break;
+                    case 3:
+                        int i1 = b.ReadInt32();
+                        a.Scale = i1;
+                        break;
+                    case 4:
+                        var local3 = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+						a.ScaleOrigin = local3;
+                        break;
+                    case 5:
+                        string s2 = b.ReadString();
+                        // A null result keeps the existing id rather than overwriting it with
+                        // null.
+                        if ((s2 != null)) {
+                            a.ServiceTimeZoneId = s2;
+                        }
+                        break;
+                    case 6:
+                        var local4 = global::ProtoBuf.BclHelpers.ReadTimeSpan(b);
+						a.ServiceTimeBaseUtcOffset = local4;
+                        break;
+                    // Unknown field numbers are skipped. This lets data from a writer with extra
+                    // fields still decode.
+                    default:
+                        b.SkipField();
+                        break;
+                }
+            }
+            return a;
+        }
+        
+        /// <summary>
+        /// Numbering starts at 1, so a value of 0 on the wire is rejected by Read.
+        /// </summary>
+        private static void Write(global::GameCommon.Message.KickedReason a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Message.KickedReason.Mente)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((a == global::GameCommon.Message.KickedReason.ShortVersion)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((a == global::GameCommon.Message.KickedReason.SessionTimeout)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+            }
+            else if ((a == global::GameCommon.Message.KickedReason.DuplicateLogin)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
+            else if ((a == global::GameCommon.Message.KickedReason.Other)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+            }
+            else if ((a == global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnStart)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+            }
+            else if ((a == global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnEnd)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        private static global::GameCommon.Message.KickedReason Read(global::GameCommon.Message.KickedReason a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Message.KickedReason r = default(global::GameCommon.Message.KickedReason);
+            int i = b.ReadInt32();
+            if ((i == 1)) {
+                r = global::GameCommon.Message.KickedReason.Mente;
+            }
+            else if ((i == 2)) {
+                r = global::GameCommon.Message.KickedReason.ShortVersion;
+            }
+            else if ((i == 3)) {
+                r = global::GameCommon.Message.KickedReason.SessionTimeout;
+            }
+            else if ((i == 4)) {
+                r = global::GameCommon.Message.KickedReason.DuplicateLogin;
+            }
+            else if ((i == 5)) {
+                r = global::GameCommon.Message.KickedReason.Other;
+            }
+            else if ((i == 6)) {
+                r = global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnStart;
+            }
+            else if ((i == 7)) {
+                r = global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnEnd;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Message.KickedReason), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// The numbers are spread out in groups: 11, 21, 31–32, 41–43 and 102–106. A new member
+        /// must take an unused number, not the next enum position.
+        /// </summary>
+        private static void Write(global::GameCommon.Data.BadActionType a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Data.BadActionType.AbnormalViolations)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.AbuseGem)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.Faking)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.InformalComment)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(32, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.LoadAbnormality)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(41, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.CheatByTool)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(42, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.ExploitedBug)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(43, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.NotifyToFriendAboutDisadvantage)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.NotifyToMemberAboutDisadvantage)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.NotifyToOperatorLoginWorld)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.NotifyToOperatorAbnormalRaid)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
+            }
+            else if ((a == global::GameCommon.Data.BadActionType.NotifyToOperatorValuableGoods)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        /// <summary>
+        /// Only the twelve numbers the writer uses are accepted. Anything else, such as 33 or 101,
+        /// is rejected.
+        /// </summary>
+        private static global::GameCommon.Data.BadActionType Read(global::GameCommon.Data.BadActionType a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Data.BadActionType r = default(global::GameCommon.Data.BadActionType);
+            int i = b.ReadInt32();
+            if ((i == 11)) {
+                r = global::GameCommon.Data.BadActionType.AbnormalViolations;
+            }
+            else if ((i == 21)) {
+                r = global::GameCommon.Data.BadActionType.AbuseGem;
+            }
+            else if ((i == 31)) {
+                r = global::GameCommon.Data.BadActionType.Faking;
+            }
+            else if ((i == 32)) {
+                r = global::GameCommon.Data.BadActionType.InformalComment;
+            }
+            else if ((i == 41)) {
+                r = global::GameCommon.Data.BadActionType.LoadAbnormality;
+            }
+            else if ((i == 42)) {
+                r = global::GameCommon.Data.BadActionType.CheatByTool;
+            }
+            else if ((i == 43)) {
+                r = global::GameCommon.Data.BadActionType.ExploitedBug;
+            }
+            else if ((i == 102)) {
+                r = global::GameCommon.Data.BadActionType.NotifyToFriendAboutDisadvantage;
+            }
+            else if ((i == 103)) {
+                r = global::GameCommon.Data.BadActionType.NotifyToMemberAboutDisadvantage;
+            }
+            else if ((i == 104)) {
+                r = global::GameCommon.Data.BadActionType.NotifyToOperatorLoginWorld;
+            }
+            else if ((i == 105)) {
+                r = global::GameCommon.Data.BadActionType.NotifyToOperatorAbnormalRaid;
+            }
+            else if ((i == 106)) {
+                r = global::GameCommon.Data.BadActionType.NotifyToOperatorValuableGoods;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Data.BadActionType), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// None maps to 0 and is still written. Enum writers never skip a zero value, unlike the
+        /// optional SyncData fields.
+        /// </summary>
+        private static void Write(global::GameCommon.Model.FriendRequestType a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Model.FriendRequestType.None)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+            }
+            else if ((a == global::GameCommon.Model.FriendRequestType.Received)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(20, b);
+            }
+            else if ((a == global::GameCommon.Model.FriendRequestType.RequestSent)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
+            }
+            else if ((a == global::GameCommon.Model.FriendRequestType.Accepted)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
+            }
+            else if ((a == global::GameCommon.Model.FriendRequestType.WaitingApproval)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
+            }
+            else if ((a == global::GameCommon.Model.FriendRequestType.Blocked)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(52, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        /// <summary>
+        /// Must stay the exact inverse of the writer above, including 0 for None and 52 for
+        /// Blocked.
+        /// </summary>
+        private static global::GameCommon.Model.FriendRequestType Read(global::GameCommon.Model.FriendRequestType a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Model.FriendRequestType r = default(global::GameCommon.Model.FriendRequestType);
+            int i = b.ReadInt32();
+            if ((i == 0)) {
+                r = global::GameCommon.Model.FriendRequestType.None;
+            }
+            else if ((i == 20)) {
+                r = global::GameCommon.Model.FriendRequestType.Received;
+            }
+            else if ((i == 21)) {
+                r = global::GameCommon.Model.FriendRequestType.RequestSent;
+            }
+            else if ((i == 22)) {
+                r = global::GameCommon.Model.FriendRequestType.Accepted;
+            }
+            else if ((i == 23)) {
+                r = global::GameCommon.Model.FriendRequestType.WaitingApproval;
+            }
+            else if ((i == 52)) {
+                r = global::GameCommon.Model.FriendRequestType.Blocked;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Model.FriendRequestType), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// Numbers 0 and 6 are never written, so reading either one is rejected.
+        /// </summary>
+        private static void Write(global::GameCommon.Data.AuthType a, global::ProtoBuf.ProtoWriter b) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((a == global::GameCommon.Data.AuthType.Guest)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((a == global::GameCommon.Data.AuthType.Apple)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((a == global::GameCommon.Data.AuthType.Google)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+            }
+            else if ((a == global::GameCommon.Data.AuthType.Account)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
+            else if ((a == global::GameCommon.Data.AuthType.GoogleBackup)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+            }
+            else if ((a == global::GameCommon.Data.AuthType.Facebook)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+            }
+            else if ((a == global::GameCommon.Data.AuthType.Twitter)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+            }
+            else {
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(a)));
+            }
+        }
+        
+        private static global::GameCommon.Data.AuthType Read(global::GameCommon.Data.AuthType a, global::ProtoBuf.ProtoReader b) {
+            global::GameCommon.Data.AuthType r = default(global::GameCommon.Data.AuthType);
+            int i = b.ReadInt32();
+            if ((i == 1)) {
+                r = global::GameCommon.Data.AuthType.Guest;
+            }
+            else if ((i == 2)) {
+                r = global::GameCommon.Data.AuthType.Apple;
+            }
+            else if ((i == 3)) {
+                r = global::GameCommon.Data.AuthType.Google;
+            }
+            else if ((i == 4)) {
+                r = global::GameCommon.Data.AuthType.Account;
+            }
+            else if ((i == 5)) {
+                r = global::GameCommon.Data.AuthType.GoogleBackup;
+            }
+            else if ((i == 7)) {
+                r = global::GameCommon.Data.AuthType.Facebook;
+            }
+            else if ((i == 8)) {
+                r = global::GameCommon.Data.AuthType.Twitter;
+            }
+            else {
+                b.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), i);
+            }
+            return r;
+        }
+        
+        /// <summary>
+        /// Repeats the AuthType mapping inline for the dictionary key. Any change to Write or Read
+        /// for AuthType must be made here as well, or keys and plain AuthType fields will decode
+        /// differently.
+        /// </summary>
+        private static void Write(global::System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, string> a, global::ProtoBuf.ProtoWriter b) {
+            global::GameCommon.Data.AuthType writeValue1 = a.Key;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            if ((writeValue1 == global::GameCommon.Data.AuthType.Guest)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            }
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Apple)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            }
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Google)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+            }
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Account)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.GoogleBackup)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+            }
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Facebook)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+            }
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Twitter)) {
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+            }
+            else {
+                // An unknown key is rejected before the value is written.
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ((object)(writeValue1)));
+            }
+            string writeValue2 = a.Value;
+            // A null value writes no field 2, but an empty string is still written.
+            if ((writeValue2 != null)) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                global::ProtoBuf.ProtoWriter.WriteString(writeValue2, b);
+            }
+        }
+    }
+}

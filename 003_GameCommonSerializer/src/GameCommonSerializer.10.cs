@@ -1,0 +1,724 @@
+public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes one AuthType-to-Goods pair as a two-field message: field 1 is the key as a varint and
+    /// field 2 is the Goods as a nested message. Keys are written as the fixed wire numbers below,
+    /// not as the enum's own values, so reordering or renumbering the C# enum leaves the wire
+    /// format unchanged. Changing a number here, though, breaks every reader and all data already
+    /// stored.
+    /// </summary>
+    static void Write(System.Collections.Generic.KeyValuePair<GameCommon.Data.AuthType, GameCommon.Data.Goods> @object, ProtoBuf.ProtoWriter dest)
+    {
+        // The header goes out before the key is checked, so a key that is rejected below leaves a
+        // field header with no value behind it. Output from a Write that threw cannot be used.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        var tmp = @object.Key;
+        switch (tmp)
+        {
+            case GameCommon.Data.AuthType.Guest:
+                // Each number here must match the same case in the AuthType Read below. No member
+                // is written as 6, and Read rejects 6, so the two stay in step.
+                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                break;
+            case GameCommon.Data.AuthType.Others:
+                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                break;
+            case GameCommon.Data.AuthType.Facebook:
+                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                break;
+            case GameCommon.Data.AuthType.Google:
+                ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                break;
+            case GameCommon.Data.AuthType.Apple:
+                ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                break;
+            case GameCommon.Data.AuthType.Twitter:
+                ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+                break;
+            case GameCommon.Data.AuthType.Line:
+                ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+                break;
+            default:
+                // Any AuthType value without a case, such as an integer cast to the enum, is
+                // rejected here instead of being written as its raw number.
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
+                break;
+        }
+        // WireType.String is protobuf's length-delimited type, which a nested message needs so a
+        // reader can find where it ends.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+        {
+            // StartSubItem and EndSubItem bracket the nested Goods so its length can be placed
+            // before it. The token must go back to the matching EndSubItem, and nothing else may
+            // be written for this pair between the two calls.
+            ProtoBuf.SubItemToken __st_sub = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            // Calls the Goods overload, not this one; the overload is chosen by the argument type.
+            Write(@object.Value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(__st_sub, dest);
+        }
+    }
+    /// <summary>
+    /// Reads one pair, starting from the key and value in object_instance, so a field missing from
+    /// the stream keeps that value. For a default pair this means the default AuthType and the
+    /// default Goods. Fields may come in any order. If field 1 repeats, the last key read wins.
+    /// </summary>
+    static System.Collections.Generic.KeyValuePair<GameCommon.Data.AuthType, GameCommon.Data.Goods> Read(System.Collections.Generic.KeyValuePair<GameCommon.Data.AuthType, GameCommon.Data.Goods> object_instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // Declared outside the loop. Every case below either assigns it or throws, so a stale
+        // value from an earlier field 1 is never stored.
+        GameCommon.Data.AuthType tmp1 = default(GameCommon.Data.AuthType);
+        GameCommon.Data.AuthType field_Key_new = object_instance.Key;
+        GameCommon.Data.Goods field_Value_new = object_instance.Value;
+        // ReadFieldHeader returns 0 at the end of this message, or at the end of the enclosing
+        // sub-item when this pair is nested, which ends the loop.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    // Only the wire numbers written by the matching Write are accepted. 0, 6,
+                    // negative numbers and anything above 8 reach the default case and throw.
+                    int tmp2 = source.ReadInt32();
+                    switch (tmp2)
+                    {
+                        case 1:
+                            tmp1 = GameCommon.Data.AuthType.Guest;
+                            break;
+                        case 2:
+                            tmp1 = GameCommon.Data.AuthType.Others;
+                            break;
+                        case 3:
+                            tmp1 = GameCommon.Data.AuthType.Facebook;
+                            break;
+                        case 4:
+                            tmp1 = GameCommon.Data.AuthType.Google;
+                            break;
+                        case 5:
+                            tmp1 = GameCommon.Data.AuthType.Apple;
+                            break;
+                        case 7:
+                            tmp1 = GameCommon.Data.AuthType.Twitter;
+                            break;
+                        case 8:
+                            tmp1 = GameCommon.Data.AuthType.Line;
+                            break;
+                        default:
+                            // An unknown provider number fails the whole read instead of becoming
+                            // an undefined AuthType value.
+                            source.ThrowEnumException(typeof(GameCommon.Data.AuthType), tmp2);
+                            break;
+                    }
+                    field_Key_new = tmp1;
+                    break;
+                case 2:
+                    // The Goods reader is handed the value read so far, which is the one from
+                    // object_instance or from an earlier field 2.
+                    GameCommon.Data.Goods tmp4 = field_Value_new;
+                    {
+                        // Limits the Goods reader to this field's length-delimited bytes.
+                        // EndSubItem must get the same token, or the reader is left inside the
+                        // nested message.
+                        ProtoBuf.SubItemToken __st_sub = ProtoBuf.ProtoReader.StartSubItem(source);
+                        GameCommon.Data.Goods tmp5 = Read(tmp4, source);
+                        ProtoBuf.ProtoReader.EndSubItem(__st_sub, source);
+                        field_Value_new = tmp5;
+                    }
+                    break;
+                default:
+                    // Unknown field numbers are skipped, so data that carries extra fields in this
+                    // pair still reads.
+                    source.SkipField();
+                    break;
+            }
+        }
+        // KeyValuePair cannot be changed after it is built, which is why the fields are collected
+        // in locals and a new pair is returned.
+        return new System.Collections.Generic.KeyValuePair<GameCommon.Data.AuthType, GameCommon.Data.Goods>(field_Key_new, field_Value_new);
+    }
+    /// <summary>
+    /// Writes both fields every time, even when they are 0. Nothing here drops default values.
+    /// </summary>
+    static void Write(System.Collections.Generic.KeyValuePair<int, int> @object, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        int num = @object.Key;
+        // WriteInt32 writes a plain varint, not zigzag. A negative key is sign-extended to 64 bits
+        // and takes 10 bytes; for example, -1 costs 10 bytes, while 1 costs 1.
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        int num2 = @object.Value;
+        ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+    }
+    /// <summary>
+    /// Any field missing from the stream keeps its value from object_instance. If a field repeats,
+    /// the last value read wins. No range check is made on either number.
+    /// </summary>
+    static System.Collections.Generic.KeyValuePair<int, int> Read(System.Collections.Generic.KeyValuePair<int, int> object_instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        int field_Key_new = object_instance.Key;
+        int field_Value_new = object_instance.Value;
+        // This loop ends at the end of the message or enclosing sub-item, as in the AuthType
+        // reader above.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    field_Key_new = source.ReadInt32();
+                    break;
+                case 2:
+                    field_Value_new = source.ReadInt32();
+                    break;
+                default:
+                    // Unknown field numbers are skipped, so extra fields do not fail the read.
+                    source.SkipField();
+                    break;
+            }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, int>(field_Key_new, field_Value_new);
+    }
+    /// <summary>
+    /// Same layout as the AuthType pair: field 1 is the int key as a varint and field 2 is the
+    /// Goods as a length-delimited nested message. A negative key takes 10 bytes.
+    /// </summary>
+    static void Write(System.Collections.Generic.KeyValuePair<int, GameCommon.Data.Goods> @object, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        int num = @object.Key;
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        {
+            // The token ties this StartSubItem to the EndSubItem below, which closes the nested
+            // Goods.
+            ProtoBuf.SubItemToken __st_sub = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            Write(@object.Value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(__st_sub, dest);
+        }
+    }
+    /// <summary>
+    /// Starts from object_instance, so missing fields keep its values. If field 1 repeats, the last
+    /// key wins. The Goods reader gets the value read so far.
+    /// </summary>
+    static System.Collections.Generic.KeyValuePair<int, GameCommon.Data.Goods> Read(System.Collections.Generic.KeyValuePair<int, GameCommon.Data.Goods> object_instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        int field_Key_new = object_instance.Key;
+        GameCommon.Data.Goods field_Value_new = object_instance.Value;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    field_Key_new = source.ReadInt32();
+                    break;
+                case 2:
+                    GameCommon.Data.Goods tmp3 = field_Value_new;
+                    {
+                        // Confines the Goods reader to the bytes of field 2. The token must be
+                        // handed back to EndSubItem.
+                        ProtoBuf.SubItemToken __st_sub = ProtoBuf.ProtoReader.StartSubItem(source);
+                        GameCommon.Data.Goods tmp4 = Read(tmp3, source);
+                        ProtoBuf.ProtoReader.EndSubItem(__st_sub, source);
+                        field_Value_new = tmp4;
+                    }
+                    break;
+                default:
+                    // Unknown field numbers are skipped.
+                    source.SkipField();
+                    break;
+            }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, GameCommon.Data.Goods>(field_Key_new, field_Value_new);
+    }
+    /// <summary>
+    /// Writes a ResultCode as field 1, holding a fixed wire number for each member, not the enum's
+    /// own value. Apart from Succeeded (1), every number is negative and so takes 10 bytes as a
+    /// varint. No member maps to 0.
+    /// </summary>
+    static void Write(GameCommon.Data.ResultCode @object, ProtoBuf.ProtoWriter dest)
+    {
+        // As with AuthType, the header goes out before the code is checked, so a rejected value
+        // leaves a header with no value behind it.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        // The cases are not in numeric order. TokenIssueFailed (-50003) sits among the -1000x
+        // codes, and numbers such as -20112, -20613 and -20803 to -20810 have no member. Before
+        // adding a code, check the whole table for a number that is already taken.
+        switch (@object)
+        {
+            case GameCommon.Data.ResultCode.Succeeded:
+                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                break;
+            case GameCommon.Data.ResultCode.Failed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
+                break;
+            case GameCommon.Data.ResultCode.InternalServerError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-100, dest);
+                break;
+            case GameCommon.Data.ResultCode.AuthenticationFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-101, dest);
+                break;
+            case GameCommon.Data.ResultCode.RequireAuthorization:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-102, dest);
+                break;
+            case GameCommon.Data.ResultCode.MaintenanceInProgress:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-103, dest);
+                break;
+            case GameCommon.Data.ResultCode.RequestTimeout:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-104, dest);
+                break;
+            case GameCommon.Data.ResultCode.CannotConnect:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-10000, dest);
+                break;
+            case GameCommon.Data.ResultCode.ConnectTimeout:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-10001, dest);
+                break;
+            case GameCommon.Data.ResultCode.VersionMismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-10002, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResponseLost:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-10003, dest);
+                break;
+            case GameCommon.Data.ResultCode.TokenIssueFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-50003, dest);
+                break;
+            // Unknown is an ordinary member with its own number, -20000. It is not the fallback
+            // for unlisted values; those reach the default case and throw.
+            case GameCommon.Data.ResultCode.Unknown:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20000, dest);
+                break;
+            case GameCommon.Data.ResultCode.InvalidArgument:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20101, dest);
+                break;
+            case GameCommon.Data.ResultCode.NoChanged:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20102, dest);
+                break;
+            case GameCommon.Data.ResultCode.InvalidState:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20103, dest);
+                break;
+            case GameCommon.Data.ResultCode.Checksum:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20104, dest);
+                break;
+            case GameCommon.Data.ResultCode.Denial:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20105, dest);
+                break;
+            case GameCommon.Data.ResultCode.Conflict:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20106, dest);
+                break;
+            case GameCommon.Data.ResultCode.IntegrityViolation:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20107, dest);
+                break;
+            case GameCommon.Data.ResultCode.BusinessSpecific:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20108, dest);
+                break;
+            case GameCommon.Data.ResultCode.ProcessingTimeout:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20109, dest);
+                break;
+            case GameCommon.Data.ResultCode.ProcessingFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20110, dest);
+                break;
+            case GameCommon.Data.ResultCode.NotSupported:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20111, dest);
+                break;
+            case GameCommon.Data.ResultCode.InconsistentState:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20113, dest);
+                break;
+            case GameCommon.Data.ResultCode.InconsistentStateDetected:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20114, dest);
+                break;
+            case GameCommon.Data.ResultCode.StaleStateDetected:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20115, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20201, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordAlreadyPosted:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20202, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordCannotBePost:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20203, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordExpired:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20204, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordBadState:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20205, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordAddRewardFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20206, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordCommitFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20207, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordRollbackFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20208, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordConfirmFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20209, dest);
+                break;
+            case GameCommon.Data.ResultCode.PostRecordMarkNotForceRollbackFailed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20210, dest);
+                break;
+            case GameCommon.Data.ResultCode.TaxationTimeout:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20222, dest);
+                break;
+            case GameCommon.Data.ResultCode.TaxationTimeoutRetrySoon:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20223, dest);
+                break;
+            case GameCommon.Data.ResultCode.TaxationBadState:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20224, dest);
+                break;
+            case GameCommon.Data.ResultCode.TaxationUnexpectedError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20225, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20301, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20302, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20303, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityConflict:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20304, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityDenial:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20305, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityComplicated:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20306, dest);
+                break;
+            case GameCommon.Data.ResultCode.FriendEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20311, dest);
+                break;
+            case GameCommon.Data.ResultCode.FriendEntityAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20312, dest);
+                break;
+            case GameCommon.Data.ResultCode.FriendEntityUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20313, dest);
+                break;
+            case GameCommon.Data.ResultCode.BattleEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20321, dest);
+                break;
+            case GameCommon.Data.ResultCode.BattleEntityAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20322, dest);
+                break;
+            case GameCommon.Data.ResultCode.BattleEntityUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20323, dest);
+                break;
+            case GameCommon.Data.ResultCode.BattleEntityInvalidToken:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20324, dest);
+                break;
+            case GameCommon.Data.ResultCode.DungeonModelNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20331, dest);
+                break;
+            case GameCommon.Data.ResultCode.DungeonModelAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20332, dest);
+                break;
+            case GameCommon.Data.ResultCode.DungeonModelUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20333, dest);
+                break;
+            case GameCommon.Data.ResultCode.DungeonModelBattleLimit:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20334, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20341, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanEntityAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20342, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanEntityUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20343, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanEntityDenial:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20344, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20401, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20402, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20403, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelAddReserveFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20404, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelCancelReserveFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20405, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelAcceptMemberIdMismatchFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20406, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelJoinFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20407, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelKickMemberFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20408, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelResignFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20409, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelExceedMemberLimit:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20435, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelCreateIgnoreCancelTimer:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20436, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelCurrentMemberMembership:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20437, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelNonexistentMember:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20438, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelNonexistentRole:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20439, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelFullMembers:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20440, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelDisabledByCoolTime:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20441, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelNonExistenceSlotId:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20442, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelFullSlot:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20443, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelInsufficientCurrency:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20444, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelAlreadyDevelopmentComplete:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20445, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelDevelopmentComplete:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20446, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelDevelopNonSelectable:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20447, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelIncreaseExpired:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20448, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelDisbandExpired:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20449, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelDisabledByExitCoolTime:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20450, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelInSuspended:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20451, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelIncludeNewMember:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20452, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelMinMemberExceptionCondition:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20453, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelEmptyDeveloping:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20454, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelCostChanged:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20455, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanModelMaxMemberCountLimited:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20456, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20501, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20502, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20503, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelContractFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20504, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelContractCancelFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20505, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelAcceptContractFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20506, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanDiplomaticModelAcceptContractCancelFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20507, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20607, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20608, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20609, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateDevelopementIDFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20610, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateInstallFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20611, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateCannotInstall:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20612, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateCannotPositionSet:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20614, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateNotSlotPlace:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20615, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateDevelopmentIdDifferent:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20616, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateFullDevelopmnetFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20617, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidParamSlotId:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20618, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidParamItemId:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20619, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidDevelopmentId:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20620, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidMaxLevel:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20621, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanRouletteEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20701, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanIconEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20801, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanIconEntityAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20802, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanIconEntityUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20811, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanIconEntityNotImplemented:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20812, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanIconEntityDenial:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20813, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20901, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20902, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20903, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityAdd:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20904, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityRouletteAdd:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20905, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityDiplomacyAdd:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20906, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityCollectionFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20907, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityRouletteCollectionFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20908, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityDiplomacyCollectionFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20909, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityCollectionCheckFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20910, dest);
+                break;
+            case GameCommon.Data.ResultCode.ClanLogEntityCollectionTransactionFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-20911, dest);
+                break;
+            case GameCommon.Data.ResultCode.AuthenticateTokenUpdateFail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30000, dest);
+                break;
+            case GameCommon.Data.ResultCode.ProcessedPlayerMemoryAtomicUpdateTimeout:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30001, dest);
+                break;
+            case GameCommon.Data.ResultCode.PlayerEntityProcAlreadyExsits:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30011, dest);
+                break;
+            case GameCommon.Data.ResultCode.AtomicLockContended:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30101, dest);
+                break;
+            case GameCommon.Data.ResultCode.LuaVMContended:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30102, dest);
+                break;
+            case GameCommon.Data.ResultCode.ScriptError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30200, dest);
+                break;
+            case GameCommon.Data.ResultCode.ScriptBusinessLogcError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30201, dest);
+                break;
+            case GameCommon.Data.ResultCode.ScriptSystemError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30202, dest);
+                break;
+            case GameCommon.Data.ResultCode.ScriptFatalError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30203, dest);
+                break;
+            case GameCommon.Data.ResultCode.LuaExecutionCheckError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30230, dest);
+                break;
+            case GameCommon.Data.ResultCode.LuaExecutionLogicError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30231, dest);
+                break;
+            case GameCommon.Data.ResultCode.LuaExecutionSystemError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-30300, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerUnknownError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40000, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsTypeNullError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40001, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsTypeUnknownError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40002, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsWithRemainUnknownError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40003, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsLimitAmountError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40004, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerSubGoodsUnknownError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40005, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerSubGoodsLimitAmountError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40006, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerSubLackGoodsError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-40007, dest);
+                break;
+            case GameCommon.Data.ResultCode.ResourceGoodsManagerWrongStateError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-41001, dest);
+                break;
+            case GameCommon.Data.ResultCode.MasterManagerUnknownError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-50001, dest);
+                break;
+            case GameCommon.Data.ResultCode.MasterManagerLackOfMasterDataError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-50002, dest);
+                break;
+            case GameCommon.Data.ResultCode.MasterManagerChecksumNotMatchError:
+                ProtoBuf.ProtoWriter.WriteInt32((int)-50004, dest);
+                break;
+            default:
+                // Any value without a case, such as an integer cast to ResultCode, is rejected
+                // instead of being written as its raw number.
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, @object);
+                break;
+        }
+    }
+}
