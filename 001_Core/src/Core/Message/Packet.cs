@@ -1,0 +1,11 @@
+namespace Core.Message
+{
+    public class Packet
+    {
+        public PacketType Type;
+        public int RequestId;
+        public int ReplyCode;
+        public MessageBase Message;
+        public MessageBase[] AdditionalMessages;
+    }
+}

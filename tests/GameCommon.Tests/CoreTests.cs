@@ -1,0 +1,177 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Core.Message;
+using Core.Utility;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using TypeAlias;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GameCommon.Tests
+{
+    [ProtoContract, TypeAlias]
+    public class TestMessage : MessageBase
+    {
+        [ProtoMember(1)] public int Value;
+        [ProtoMember(2)] public string Text;
+    }
+
+    public class CoreTests
+    {
+        static PacketSerializer NewSerializer()
+        {
+            var table = new TypeAliasTable(new[] { Assembly.GetExecutingAssembly() }, PacketSerializerBase.Data.AutoAliasResolver);
+            return new PacketSerializer(new PacketSerializerBase.Data(new ProtoBufMessageSerializer(RuntimeTypeModel.Create()), table));
+        }
+
+        static MemoryStream Write(PacketSerializer serializer, params Packet[] packets)
+        {
+            var stream = new MemoryStream();
+            foreach (var packet in packets)
+                serializer.Serialize(stream, packet);
+            stream.Position = 0;
+            return stream;
+        }
+
+        // 복호화는 버퍼 위에서 바로 일어나므로 읽을 때마다 사본을 연다
+        static MemoryStream Open(byte[] bytes, int length)
+        {
+            return new MemoryStream((byte[])bytes.Clone(), 0, length, true, true);
+        }
+
+        [Fact]
+        public void PacketsRoundTripWithAdvancingWrapKeys()
+        {
+            var writer = NewSerializer();
+            var reader = NewSerializer();
+            writer.SetSerializeWrapKey(7);
+            reader.SetDeserializeWrapKey(7);
+            var stream = Write(writer,
+                new Packet { Type = PacketType.Simple },
+                new Packet { Type = PacketType.Request, RequestId = 300, Message = new TestMessage { Value = 5, Text = "hi" } },
+                new Packet { Type = PacketType.Reply, RequestId = 300, ReplyCode = -2, Message = new TestMessage { Value = 6 },
+                             AdditionalMessages = new MessageBase[] { new TestMessage { Text = "a" }, new TestMessage { Value = -1 } } });
+
+            var simple = (Packet)reader.Deserialize(stream);
+            Assert.Equal(PacketType.Simple, simple.Type);
+            Assert.Null(simple.Message);
+            var request = (Packet)reader.Deserialize(stream);
+            Assert.Equal(300, request.RequestId);
+            Assert.Equal("hi", ((TestMessage)request.Message).Text);
+            int length = reader.PeekLength(stream);
+            Assert.Equal(stream.Length - stream.Position, length);
+            var reply = (Packet)reader.Deserialize(stream);
+            Assert.Equal(PacketType.Reply, reply.Type);
+            Assert.Equal(-2, reply.ReplyCode);
+            Assert.Equal(6, ((TestMessage)reply.Message).Value);
+            Assert.Equal("a", ((TestMessage)reply.AdditionalMessages[0]).Text);
+            Assert.Equal(-1, ((TestMessage)reply.AdditionalMessages[1]).Value);
+        }
+
+        [Fact]
+        public void PendingWrapKeyTakesEffectAfterNextPacket()
+        {
+            var writer = NewSerializer();
+            writer.SetSerializeWrapKey(3);
+            writer.SetSerializeWrapKey(100, pending: true);
+            var bytes = Write(writer, new Packet { Type = PacketType.Simple }, new Packet { Type = PacketType.Simple }).ToArray();
+
+            var reader = NewSerializer();
+            reader.SetDeserializeWrapKey(3);
+            var stream = Open(bytes, bytes.Length);
+            reader.Deserialize(stream);
+            Assert.Throws<IOException>(() => reader.Deserialize(stream)); // reader expects 4, writer used 100
+            reader.SetDeserializeWrapKey(3);
+            stream = Open(bytes, bytes.Length);
+            reader.Deserialize(stream);
+            reader.SetDeserializeWrapKey(100);
+            Assert.Equal(PacketType.Simple, ((Packet)reader.Deserialize(stream)).Type);
+        }
+
+        [Fact]
+        public void TamperedOrTruncatedPacketIsRejected()
+        {
+            var packet = new Packet { Type = PacketType.Request, RequestId = 1, Message = new TestMessage { Value = 42 } };
+            var bytes = Write(NewSerializer(), packet).ToArray();
+            Assert.Equal(42, ((TestMessage)((Packet)NewSerializer().Deserialize(Open(bytes, bytes.Length))).Message).Value);
+
+            var tampered = Open(bytes, bytes.Length);
+            tampered.GetBuffer()[10] ^= 0x20;
+            var ex = Assert.Throws<IOException>(() => NewSerializer().Deserialize(tampered));
+            Assert.Equal("Hash mismatch", ex.Message);
+
+            var truncated = Open(bytes, bytes.Length - 1);
+            Assert.True(NewSerializer().PeekLength(truncated) > truncated.Length);
+            Assert.Throws<IOException>(() => NewSerializer().Deserialize(truncated));
+            Assert.Equal(0, NewSerializer().PeekLength(new MemoryStream(new byte[3])));
+        }
+
+        [Theory]
+        [InlineData(0, 1)]
+        [InlineData(127, 1)]
+        [InlineData(128, 2)]
+        [InlineData(int.MaxValue, 5)]
+        [InlineData(-1, 5)]
+        public void SevenBitEncodingRoundTrips(int value, int size)
+        {
+            var stream = new MemoryStream();
+            BinaryEncodedInt.Write7BitEncodedInt(stream, value);
+            Assert.Equal(size, stream.Length);
+            stream.Position = 0;
+            Assert.Equal(value, BinaryEncodedInt.Read7BitEncodedInt(stream));
+        }
+
+        [Theory]
+        [InlineData(0, 1)]
+        [InlineData(-1, 1)]
+        [InlineData(63, 1)]
+        [InlineData(-64, 1)]
+        [InlineData(64, 2)]
+        [InlineData(int.MinValue, 5)]
+        public void ZigZagEncodingRoundTrips(int value, int size)
+        {
+            var stream = new MemoryStream();
+            BinaryEncodedInt.WriteZigZag7BitEncodedInt(stream, value);
+            Assert.Equal(size, stream.Length);
+            stream.Position = 0;
+            Assert.Equal(value, BinaryEncodedInt.ReadZigZag7BitEncodedInt(stream));
+        }
+
+        [Fact]
+        public void ShortStreamsThrow()
+        {
+            Assert.Throws<EndOfStreamException>(() => BinaryEncodedInt.Read7BitEncodedInt(new MemoryStream(new byte[] { 0x80 })));
+            Assert.Throws<EndOfStreamException>(() => BinaryEncodedInt.Read32BitEncodedInt(new MemoryStream(new byte[3])));
+            Assert.Equal(0x04030201, BinaryEncodedInt.Read32BitEncodedInt(new MemoryStream(new byte[] { 1, 2, 3, 4 })));
+        }
+
+        [Fact]
+        public void AliasResolverUsesDjb2AndAvoidsReservedRange()
+        {
+            Assert.Equal(177670u, Djb2Hash.GetHash("a"));
+            int alias = PacketSerializerBase.Data.AutoAliasResolver(typeof(TestMessage));
+            Assert.Equal((int)Djb2Hash.GetHash(typeof(TestMessage).FullName) & 0x1FFFFF, alias);
+            Assert.True(alias >= 128);
+        }
+
+        [Fact]
+        public void ClockFollowsSyncData()
+        {
+            try
+            {
+                Clock.Apply(new Clock.SyncData { SystemUtcNow = DateTime.UtcNow.AddHours(-5), ServiceTimeBaseUtcOffset = TimeSpan.FromHours(9) });
+                Assert.InRange((Clock.ServiceNow - DateTime.UtcNow.AddHours(4)).TotalSeconds, -5, 5);
+                var origin = DateTime.UtcNow;
+                Clock.Apply(new Clock.SyncData { SystemUtcNow = origin, ShiftOffset = TimeSpan.FromDays(1), Scale = 2, ScaleOrigin = origin });
+                Assert.InRange((Clock.ServiceNow - origin.AddDays(2)).TotalSeconds, -5, 5);
+            }
+            finally
+            {
+                Clock.Apply(new Clock.SyncData());
+            }
+        }
+    }
+}
