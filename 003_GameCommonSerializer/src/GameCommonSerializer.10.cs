@@ -3,7 +3,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes one AuthType-to-Goods pair as a two-field message: field 1 is the key as a varint and
     /// field 2 is the Goods as a nested message. Keys are written as the fixed wire numbers below,
-    /// not as the enum's own values, so reordering or renumbering the C# enum leaves the wire
+    /// which equal the enum's own values, so reordering or renumbering the C# enum leaves the wire
     /// format unchanged. Changing a number here, though, breaks every reader and all data already
     /// stored.
     /// </summary>
@@ -11,31 +11,31 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     {
         // The header goes out before the key is checked, so a key that is rejected below leaves a
         // field header with no value behind it. Output from a Write that threw cannot be used.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         var tmp = @object.Key;
         switch (tmp)
         {
-            case GameCommon.Data.AuthType.Guest:
+            case GameCommon.Data.AuthType.Impersonation:
                 // Each number here must match the same case in the AuthType Read below. No member
                 // is written as 6, and Read rejects 6, so the two stay in step.
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case GameCommon.Data.AuthType.Others:
+            case GameCommon.Data.AuthType.Bot:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case GameCommon.Data.AuthType.Facebook:
+            case GameCommon.Data.AuthType.Simple:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case GameCommon.Data.AuthType.Google:
+            case GameCommon.Data.AuthType.Guest:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case GameCommon.Data.AuthType.Apple:
+            case GameCommon.Data.AuthType.Google:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case GameCommon.Data.AuthType.Twitter:
+            case GameCommon.Data.AuthType.Facebook:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case GameCommon.Data.AuthType.Line:
+            case GameCommon.Data.AuthType.GameCenter:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                 break;
             default:
@@ -83,25 +83,25 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
                     switch (tmp2)
                     {
                         case 1:
-                            tmp1 = GameCommon.Data.AuthType.Guest;
+                            tmp1 = GameCommon.Data.AuthType.Impersonation;
                             break;
                         case 2:
-                            tmp1 = GameCommon.Data.AuthType.Others;
+                            tmp1 = GameCommon.Data.AuthType.Bot;
                             break;
                         case 3:
-                            tmp1 = GameCommon.Data.AuthType.Facebook;
+                            tmp1 = GameCommon.Data.AuthType.Simple;
                             break;
                         case 4:
-                            tmp1 = GameCommon.Data.AuthType.Google;
+                            tmp1 = GameCommon.Data.AuthType.Guest;
                             break;
                         case 5:
-                            tmp1 = GameCommon.Data.AuthType.Apple;
+                            tmp1 = GameCommon.Data.AuthType.Google;
                             break;
                         case 7:
-                            tmp1 = GameCommon.Data.AuthType.Twitter;
+                            tmp1 = GameCommon.Data.AuthType.Facebook;
                             break;
                         case 8:
-                            tmp1 = GameCommon.Data.AuthType.Line;
+                            tmp1 = GameCommon.Data.AuthType.GameCenter;
                             break;
                         default:
                             // An unknown provider number fails the whole read instead of becoming
@@ -141,12 +141,12 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(System.Collections.Generic.KeyValuePair<int, int> @object, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         int num = @object.Key;
         // WriteInt32 writes a plain varint, not zigzag. A negative key is sign-extended to 64 bits
         // and takes 10 bytes; for example, -1 costs 10 bytes, while 1 costs 1.
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         int num2 = @object.Value;
         ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
@@ -185,7 +185,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(System.Collections.Generic.KeyValuePair<int, GameCommon.Data.Goods> @object, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         int num = @object.Key;
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -233,485 +233,485 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
         return new System.Collections.Generic.KeyValuePair<int, GameCommon.Data.Goods>(field_Key_new, field_Value_new);
     }
     /// <summary>
-    /// Writes a ResultCode as field 1, holding a fixed wire number for each member, not the enum's
-    /// own value. Apart from Succeeded (1), every number is negative and so takes 10 bytes as a
+    /// Writes a ResultCode as field 1, holding a fixed wire number for each member, equal to the enum's
+    /// own value. Apart from Ok (1), every number is negative and so takes 10 bytes as a
     /// varint. No member maps to 0.
     /// </summary>
     static void Write(GameCommon.Data.ResultCode @object, ProtoBuf.ProtoWriter dest)
     {
         // As with AuthType, the header goes out before the code is checked, so a rejected value
         // leaves a header with no value behind it.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
-        // The cases are not in numeric order. TokenIssueFailed (-50003) sits among the -1000x
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        // The cases are not in numeric order. ExceptionOccured (-50003) sits among the -1000x
         // codes, and numbers such as -20112, -20613 and -20803 to -20810 have no member. Before
         // adding a code, check the whole table for a number that is already taken.
         switch (@object)
         {
-            case GameCommon.Data.ResultCode.Succeeded:
+            case GameCommon.Data.ResultCode.Ok:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case GameCommon.Data.ResultCode.Failed:
+            case GameCommon.Data.ResultCode.Fail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
                 break;
-            case GameCommon.Data.ResultCode.InternalServerError:
+            case GameCommon.Data.ResultCode.NetworkFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-100, dest);
                 break;
-            case GameCommon.Data.ResultCode.AuthenticationFailed:
+            case GameCommon.Data.ResultCode.RequestFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-101, dest);
                 break;
-            case GameCommon.Data.ResultCode.RequireAuthorization:
+            case GameCommon.Data.ResultCode.CommandRequired:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-102, dest);
                 break;
-            case GameCommon.Data.ResultCode.MaintenanceInProgress:
+            case GameCommon.Data.ResultCode.CommandNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-103, dest);
                 break;
-            case GameCommon.Data.ResultCode.RequestTimeout:
+            case GameCommon.Data.ResultCode.SessionNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-104, dest);
                 break;
-            case GameCommon.Data.ResultCode.CannotConnect:
+            case GameCommon.Data.ResultCode.InternalFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-10000, dest);
                 break;
-            case GameCommon.Data.ResultCode.ConnectTimeout:
+            case GameCommon.Data.ResultCode.DbFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-10001, dest);
                 break;
-            case GameCommon.Data.ResultCode.VersionMismatch:
+            case GameCommon.Data.ResultCode.CacheFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-10002, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResponseLost:
+            case GameCommon.Data.ResultCode.ParameterFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-10003, dest);
                 break;
-            case GameCommon.Data.ResultCode.TokenIssueFailed:
+            case GameCommon.Data.ResultCode.ExceptionOccured:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-50003, dest);
                 break;
-            // Unknown is an ordinary member with its own number, -20000. It is not the fallback
+            // LogicFail is an ordinary member with its own number, -20000. It is not the fallback
             // for unlisted values; those reach the default case and throw.
-            case GameCommon.Data.ResultCode.Unknown:
+            case GameCommon.Data.ResultCode.LogicFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20000, dest);
                 break;
-            case GameCommon.Data.ResultCode.InvalidArgument:
+            case GameCommon.Data.ResultCode.NotEnoughStamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20101, dest);
                 break;
-            case GameCommon.Data.ResultCode.NoChanged:
+            case GameCommon.Data.ResultCode.NotEnoughRaidStamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20102, dest);
                 break;
-            case GameCommon.Data.ResultCode.InvalidState:
+            case GameCommon.Data.ResultCode.NotEnoughGold:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20103, dest);
                 break;
-            case GameCommon.Data.ResultCode.Checksum:
+            case GameCommon.Data.ResultCode.NotEnoughRuby:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20104, dest);
                 break;
-            case GameCommon.Data.ResultCode.Denial:
+            case GameCommon.Data.ResultCode.NotEnoughFame:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20105, dest);
                 break;
-            case GameCommon.Data.ResultCode.Conflict:
+            case GameCommon.Data.ResultCode.NotEnoughRank:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20106, dest);
                 break;
-            case GameCommon.Data.ResultCode.IntegrityViolation:
+            case GameCommon.Data.ResultCode.NotEnoughStageGrade:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20107, dest);
                 break;
-            case GameCommon.Data.ResultCode.BusinessSpecific:
+            case GameCommon.Data.ResultCode.NotEnoughMedal:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20108, dest);
                 break;
-            case GameCommon.Data.ResultCode.ProcessingTimeout:
+            case GameCommon.Data.ResultCode.NotEnoughJackpotKey:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20109, dest);
                 break;
-            case GameCommon.Data.ResultCode.ProcessingFailed:
+            case GameCommon.Data.ResultCode.NotEnoughVipLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20110, dest);
                 break;
-            case GameCommon.Data.ResultCode.NotSupported:
+            case GameCommon.Data.ResultCode.NotEnoughQuota:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20111, dest);
                 break;
-            case GameCommon.Data.ResultCode.InconsistentState:
+            case GameCommon.Data.ResultCode.NotEnoughSoulStone:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20113, dest);
                 break;
-            case GameCommon.Data.ResultCode.InconsistentStateDetected:
+            case GameCommon.Data.ResultCode.NotEnoughMonthlyQuota:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20114, dest);
                 break;
-            case GameCommon.Data.ResultCode.StaleStateDetected:
+            case GameCommon.Data.ResultCode.NotEnoughEndlessStar:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20115, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordNotFound:
+            case GameCommon.Data.ResultCode.GainInvalidShopProduct:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20201, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordAlreadyPosted:
+            case GameCommon.Data.ResultCode.GainFailedFullInventory:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20202, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordCannotBePost:
+            case GameCommon.Data.ResultCode.GainFailedMaxGold:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20203, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordExpired:
+            case GameCommon.Data.ResultCode.GainFailedMaxFame:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20204, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordBadState:
+            case GameCommon.Data.ResultCode.GainFailedMaxStamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20205, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordAddRewardFailed:
+            case GameCommon.Data.ResultCode.GainFailedMaxRuby:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20206, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordCommitFailed:
+            case GameCommon.Data.ResultCode.GainFailedMaxMedal:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20207, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordRollbackFailed:
+            case GameCommon.Data.ResultCode.GainFailedInvalidGoods:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20208, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordConfirmFailed:
+            case GameCommon.Data.ResultCode.GainFailedNegativeValue:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20209, dest);
                 break;
-            case GameCommon.Data.ResultCode.PostRecordMarkNotForceRollbackFailed:
+            case GameCommon.Data.ResultCode.GainFailedMaxRaidStamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20210, dest);
                 break;
-            case GameCommon.Data.ResultCode.TaxationTimeout:
+            case GameCommon.Data.ResultCode.GainFailedMaxJackpotKey:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20222, dest);
                 break;
-            case GameCommon.Data.ResultCode.TaxationTimeoutRetrySoon:
+            case GameCommon.Data.ResultCode.GainFailedMaxSoulStone:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20223, dest);
                 break;
-            case GameCommon.Data.ResultCode.TaxationBadState:
+            case GameCommon.Data.ResultCode.GainFailedMaxQuickPlayTicket:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20224, dest);
                 break;
-            case GameCommon.Data.ResultCode.TaxationUnexpectedError:
+            case GameCommon.Data.ResultCode.GainFailedMaxEndlessStar:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20225, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityNotFound:
+            case GameCommon.Data.ResultCode.UserNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20301, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityAlreadyExists:
+            case GameCommon.Data.ResultCode.UserNameDuplicate:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20302, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityUpdateFail:
+            case GameCommon.Data.ResultCode.TeamNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20303, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityConflict:
+            case GameCommon.Data.ResultCode.MainTeamLeaderEmpty:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20304, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityDenial:
+            case GameCommon.Data.ResultCode.UserNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20305, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityComplicated:
+            case GameCommon.Data.ResultCode.UserNameNotChanged:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20306, dest);
                 break;
-            case GameCommon.Data.ResultCode.FriendEntityNotFound:
+            case GameCommon.Data.ResultCode.StaminaRefillNotNow:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20311, dest);
                 break;
-            case GameCommon.Data.ResultCode.FriendEntityAlreadyExists:
+            case GameCommon.Data.ResultCode.RaidStaminaRefillNotNow:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20312, dest);
                 break;
-            case GameCommon.Data.ResultCode.FriendEntityUpdateFail:
+            case GameCommon.Data.ResultCode.StaminaCoolTime:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20313, dest);
                 break;
-            case GameCommon.Data.ResultCode.BattleEntityNotFound:
+            case GameCommon.Data.ResultCode.InviteCoolTime:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20321, dest);
                 break;
-            case GameCommon.Data.ResultCode.BattleEntityAlreadyExists:
+            case GameCommon.Data.ResultCode.InviteAlreadyUser:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20322, dest);
                 break;
-            case GameCommon.Data.ResultCode.BattleEntityUpdateFail:
+            case GameCommon.Data.ResultCode.FriendCoolTime:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20323, dest);
                 break;
-            case GameCommon.Data.ResultCode.BattleEntityInvalidToken:
+            case GameCommon.Data.ResultCode.CommentInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20324, dest);
                 break;
-            case GameCommon.Data.ResultCode.DungeonModelNotFound:
+            case GameCommon.Data.ResultCode.MissionNotCompleted:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20331, dest);
                 break;
-            case GameCommon.Data.ResultCode.DungeonModelAlreadyExists:
+            case GameCommon.Data.ResultCode.MissionRewardAlreadyReceived:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20332, dest);
                 break;
-            case GameCommon.Data.ResultCode.DungeonModelUpdateFail:
+            case GameCommon.Data.ResultCode.AwakeningNotPicked:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20333, dest);
                 break;
-            case GameCommon.Data.ResultCode.DungeonModelBattleLimit:
+            case GameCommon.Data.ResultCode.RaiseStatMaxFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20334, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanEntityNotFound:
+            case GameCommon.Data.ResultCode.PlayLimitExceed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20341, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanEntityAlreadyExists:
+            case GameCommon.Data.ResultCode.StageClose:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20342, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanEntityUpdateFail:
+            case GameCommon.Data.ResultCode.DayChangeNotYet:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20343, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanEntityDenial:
+            case GameCommon.Data.ResultCode.BreakStageRules:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20344, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelNotFound:
+            case GameCommon.Data.ResultCode.PriceNotMatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20401, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelAlreadyExists:
+            case GameCommon.Data.ResultCode.BuyLimitExceed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20402, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelUpdateFail:
+            case GameCommon.Data.ResultCode.BuyNotEffective:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20403, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelAddReserveFail:
+            case GameCommon.Data.ResultCode.NotOnSale:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20404, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelCancelReserveFail:
+            case GameCommon.Data.ResultCode.PaymentOptionInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20405, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelAcceptMemberIdMismatchFail:
+            case GameCommon.Data.ResultCode.PrePurchaseProductRequired:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20406, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelJoinFail:
+            case GameCommon.Data.ResultCode.RubySubscriptionExpired:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20407, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelKickMemberFail:
+            case GameCommon.Data.ResultCode.RubySubscriptionAlreadyReceived:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20408, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelResignFail:
+            case GameCommon.Data.ResultCode.ResetFriendCoolTimeNotEffective:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20409, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelExceedMemberLimit:
+            case GameCommon.Data.ResultCode.StaminaFulled:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20435, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelCreateIgnoreCancelTimer:
+            case GameCommon.Data.ResultCode.GrowPackageRewardAlreadyTaken:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20436, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelCurrentMemberMembership:
+            case GameCommon.Data.ResultCode.CouponC101:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20437, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelNonexistentMember:
+            case GameCommon.Data.ResultCode.CouponC102:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20438, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelNonexistentRole:
+            case GameCommon.Data.ResultCode.CouponC103:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20439, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelFullMembers:
+            case GameCommon.Data.ResultCode.CouponC104:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20440, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelDisabledByCoolTime:
+            case GameCommon.Data.ResultCode.CouponC105:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20441, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelNonExistenceSlotId:
+            case GameCommon.Data.ResultCode.CouponC106:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20442, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelFullSlot:
+            case GameCommon.Data.ResultCode.CouponC201:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20443, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelInsufficientCurrency:
+            case GameCommon.Data.ResultCode.CouponC202:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20444, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelAlreadyDevelopmentComplete:
+            case GameCommon.Data.ResultCode.CouponC203:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20445, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelDevelopmentComplete:
+            case GameCommon.Data.ResultCode.CouponC204:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20446, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelDevelopNonSelectable:
+            case GameCommon.Data.ResultCode.CouponC205:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20447, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelIncreaseExpired:
+            case GameCommon.Data.ResultCode.CouponC206:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20448, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelDisbandExpired:
+            case GameCommon.Data.ResultCode.CouponC211:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20449, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelDisabledByExitCoolTime:
+            case GameCommon.Data.ResultCode.CouponC212:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20450, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelInSuspended:
+            case GameCommon.Data.ResultCode.CouponC213:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20451, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelIncludeNewMember:
+            case GameCommon.Data.ResultCode.CouponC214:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20452, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelMinMemberExceptionCondition:
+            case GameCommon.Data.ResultCode.CouponC221:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20453, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelEmptyDeveloping:
+            case GameCommon.Data.ResultCode.CouponC222:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20454, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelCostChanged:
+            case GameCommon.Data.ResultCode.CouponC223:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20455, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanModelMaxMemberCountLimited:
+            case GameCommon.Data.ResultCode.CouponC301:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20456, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelNotFound:
+            case GameCommon.Data.ResultCode.FriendRaidNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20501, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelAlreadyExists:
+            case GameCommon.Data.ResultCode.FriendRaidAlreadyFinished:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20502, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelUpdateFail:
+            case GameCommon.Data.ResultCode.FriendRaidNotCleared:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20503, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelContractFail:
+            case GameCommon.Data.ResultCode.FriendRaidRewardTimeout:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20504, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelContractCancelFail:
+            case GameCommon.Data.ResultCode.FriendRaidNoRewardToTake:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20505, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelAcceptContractFail:
+            case GameCommon.Data.ResultCode.FriendRaidRewardAlreadyTaken:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20506, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanDiplomaticModelAcceptContractCancelFail:
+            case GameCommon.Data.ResultCode.BossHpUnderLimit:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20507, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateNotFound:
+            case GameCommon.Data.ResultCode.GroupInvalidTarget:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20607, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateAlreadyExists:
+            case GameCommon.Data.ResultCode.GroupNeedConfirm:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20608, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateUpdateFail:
+            case GameCommon.Data.ResultCode.GroupAlreadyRequested:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20609, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateDevelopementIDFail:
+            case GameCommon.Data.ResultCode.GroupAlreadyGroup:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20610, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateInstallFail:
+            case GameCommon.Data.ResultCode.GroupFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20611, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateCannotInstall:
+            case GameCommon.Data.ResultCode.GroupRequesterFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20612, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateCannotPositionSet:
+            case GameCommon.Data.ResultCode.FriendDeletedRecently:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20614, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateNotSlotPlace:
+            case GameCommon.Data.ResultCode.GroupDeletedLimitExceed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20615, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateDevelopmentIdDifferent:
+            case GameCommon.Data.ResultCode.FriendRequestTypeFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20616, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateFullDevelopmnetFail:
+            case GameCommon.Data.ResultCode.IncomingFriendRequestFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20617, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidParamSlotId:
+            case GameCommon.Data.ResultCode.FriendNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20618, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidParamItemId:
+            case GameCommon.Data.ResultCode.FriendDataNotSynchronized:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20619, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidDevelopmentId:
+            case GameCommon.Data.ResultCode.GroupMyConfirmLimitExceed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20620, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanInfoTemplateInvalidMaxLevel:
+            case GameCommon.Data.ResultCode.GroupFriendConfirmLimitExceed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20621, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanRouletteEntityNotFound:
+            case GameCommon.Data.ResultCode.NotPermitted:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20701, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanIconEntityNotFound:
+            case GameCommon.Data.ResultCode.ChatChannelFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20801, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanIconEntityAlreadyExists:
+            case GameCommon.Data.ResultCode.ChatChannelAlreadyJoined:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20802, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanIconEntityUpdateFail:
+            case GameCommon.Data.ResultCode.PrivateChatRequestLimitExceed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20811, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanIconEntityNotImplemented:
+            case GameCommon.Data.ResultCode.PrivateChatRequestInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20812, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanIconEntityDenial:
+            case GameCommon.Data.ResultCode.PrivateChatRequestAlreadySent:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20813, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityNotFound:
+            case GameCommon.Data.ResultCode.GuildNotExist:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20901, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityAlreadyExists:
+            case GameCommon.Data.ResultCode.GuildMemberFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20902, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityUpdateFail:
+            case GameCommon.Data.ResultCode.GuildAlreadyRequested:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20903, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityAdd:
+            case GameCommon.Data.ResultCode.GuildAlreadyJoined:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20904, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityRouletteAdd:
+            case GameCommon.Data.ResultCode.GuildLeftRecently:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20905, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityDiplomacyAdd:
+            case GameCommon.Data.ResultCode.GuildNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20906, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityCollectionFail:
+            case GameCommon.Data.ResultCode.GuildNameDuplicate:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20907, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityRouletteCollectionFail:
+            case GameCommon.Data.ResultCode.GuildNotMember:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20908, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityDiplomacyCollectionFail:
+            case GameCommon.Data.ResultCode.GuildContributionInvalidGoods:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20909, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityCollectionCheckFail:
+            case GameCommon.Data.ResultCode.GuildDailyFreeContributionCountExcess:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20910, dest);
                 break;
-            case GameCommon.Data.ResultCode.ClanLogEntityCollectionTransactionFail:
+            case GameCommon.Data.ResultCode.GuildNoticeInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-20911, dest);
                 break;
-            case GameCommon.Data.ResultCode.AuthenticateTokenUpdateFail:
+            case GameCommon.Data.ResultCode.AuthenticationFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30000, dest);
                 break;
-            case GameCommon.Data.ResultCode.ProcessedPlayerMemoryAtomicUpdateTimeout:
+            case GameCommon.Data.ResultCode.SaNoUser:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30001, dest);
                 break;
-            case GameCommon.Data.ResultCode.PlayerEntityProcAlreadyExsits:
+            case GameCommon.Data.ResultCode.FacebookAuthenFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30011, dest);
                 break;
-            case GameCommon.Data.ResultCode.AtomicLockContended:
+            case GameCommon.Data.ResultCode.BindNoSessionFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30101, dest);
                 break;
-            case GameCommon.Data.ResultCode.LuaVMContended:
+            case GameCommon.Data.ResultCode.BindStubbornFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30102, dest);
                 break;
-            case GameCommon.Data.ResultCode.ScriptError:
+            case GameCommon.Data.ResultCode.LoginFailed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30200, dest);
                 break;
-            case GameCommon.Data.ResultCode.ScriptBusinessLogcError:
+            case GameCommon.Data.ResultCode.UserBanned:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30201, dest);
                 break;
-            case GameCommon.Data.ResultCode.ScriptSystemError:
+            case GameCommon.Data.ResultCode.UserUnregistered:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30202, dest);
                 break;
-            case GameCommon.Data.ResultCode.ScriptFatalError:
+            case GameCommon.Data.ResultCode.XignCodeFailed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30203, dest);
                 break;
-            case GameCommon.Data.ResultCode.LuaExecutionCheckError:
+            case GameCommon.Data.ResultCode.InvalidClientVersion:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30230, dest);
                 break;
-            case GameCommon.Data.ResultCode.LuaExecutionLogicError:
+            case GameCommon.Data.ResultCode.InvalidUserDataVersion:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30231, dest);
                 break;
-            case GameCommon.Data.ResultCode.LuaExecutionSystemError:
+            case GameCommon.Data.ResultCode.AuthAlreadyBind:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-30300, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerUnknownError:
+            case GameCommon.Data.ResultCode.PaymentFail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40000, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsTypeNullError:
+            case GameCommon.Data.ResultCode.PaymentInvalidReceipt:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40001, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsTypeUnknownError:
+            case GameCommon.Data.ResultCode.PaymentNotExist:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40002, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsWithRemainUnknownError:
+            case GameCommon.Data.ResultCode.PaymentAlreadyGiven:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40003, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerAddGoodsLimitAmountError:
+            case GameCommon.Data.ResultCode.PaymentGivenWithoutReceiptToken:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40004, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerSubGoodsUnknownError:
+            case GameCommon.Data.ResultCode.PaymentUnparsableReceipt:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40005, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerSubGoodsLimitAmountError:
+            case GameCommon.Data.ResultCode.PaymentRefunded:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40006, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerSubLackGoodsError:
+            case GameCommon.Data.ResultCode.PaymentInvalidProduct:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-40007, dest);
                 break;
-            case GameCommon.Data.ResultCode.ResourceGoodsManagerWrongStateError:
+            case GameCommon.Data.ResultCode.NudgeRewardAlreadyTaken:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-41001, dest);
                 break;
-            case GameCommon.Data.ResultCode.MasterManagerUnknownError:
+            case GameCommon.Data.ResultCode.ChannelOffline:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-50001, dest);
                 break;
-            case GameCommon.Data.ResultCode.MasterManagerLackOfMasterDataError:
+            case GameCommon.Data.ResultCode.UserOffline:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-50002, dest);
                 break;
-            case GameCommon.Data.ResultCode.MasterManagerChecksumNotMatchError:
+            case GameCommon.Data.ResultCode.ServiceOffline:
                 ProtoBuf.ProtoWriter.WriteInt32((int)-50004, dest);
                 break;
             default:

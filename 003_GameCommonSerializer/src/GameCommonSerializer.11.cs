@@ -56,7 +56,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // which is also zero, so the round trip holds.
         if (num == (global::Core.Utility.LocaleCode) 0)
             return;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (num)
         {
             case (global::Core.Utility.LocaleCode) 0:
@@ -179,7 +179,7 @@ public sealed partial class GameCommonSerializer : TypeModel
         // Zero is omitted here just as in the LocaleCode writer, and it reads back as the default.
         if (tutorialProgress == (global::GameCommon.Model.UserTutorialProgress) 0)
             return;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // The value is written without checking that it is a defined member. A cast integer goes
         // out as-is.
         ProtoWriter.WriteInt32((int) tutorialProgress, dest);
@@ -213,30 +213,30 @@ public sealed partial class GameCommonSerializer : TypeModel
 
     private static void Write(global::GameCommon.Data.MissionState value, ProtoWriter dest)
     {
-        // The header is written for every state, including Disable (0). Unlike the enveloped
+        // The header is written for every state, including Unused (0). Unlike the enveloped
         // writers, this one does not omit zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::GameCommon.Data.MissionState.Disable:
+            case global::GameCommon.Data.MissionState.Unused:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::GameCommon.Data.MissionState.WaitTrigger:
+            case global::GameCommon.Data.MissionState.Completed:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::GameCommon.Data.MissionState.InProgress:
+            case global::GameCommon.Data.MissionState.Test:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::GameCommon.Data.MissionState.Succeeded:
+            case global::GameCommon.Data.MissionState.Hidden:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::GameCommon.Data.MissionState.Failed:
+            case global::GameCommon.Data.MissionState.Open:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::GameCommon.Data.MissionState.Closed:
+            case global::GameCommon.Data.MissionState.Locked:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::GameCommon.Data.MissionState.Expired:
+            case global::GameCommon.Data.MissionState.RewardReceived:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -255,23 +255,23 @@ public sealed partial class GameCommonSerializer : TypeModel
         switch (rawValue)
         {
             case 0:
-                return global::GameCommon.Data.MissionState.Disable;
+                return global::GameCommon.Data.MissionState.Unused;
             case 1:
-                return global::GameCommon.Data.MissionState.WaitTrigger;
+                return global::GameCommon.Data.MissionState.Completed;
             case 2:
-                return global::GameCommon.Data.MissionState.InProgress;
+                return global::GameCommon.Data.MissionState.Test;
             case 3:
-                return global::GameCommon.Data.MissionState.Succeeded;
+                return global::GameCommon.Data.MissionState.Hidden;
             case 4:
-                return global::GameCommon.Data.MissionState.Failed;
+                return global::GameCommon.Data.MissionState.Open;
             case 5:
-                return global::GameCommon.Data.MissionState.Closed;
+                return global::GameCommon.Data.MissionState.Locked;
             case 6:
-                return global::GameCommon.Data.MissionState.Expired;
+                return global::GameCommon.Data.MissionState.RewardReceived;
             default:
                 source.ThrowEnumException(typeof (global::GameCommon.Data.MissionState), rawValue);
                 // ThrowEnumException throws, so this return only satisfies the compiler.
-                return global::GameCommon.Data.MissionState.Disable;
+                return global::GameCommon.Data.MissionState.Unused;
         }
     }
 
@@ -279,7 +279,7 @@ public sealed partial class GameCommonSerializer : TypeModel
     {
         // Each operation is written as its fixed number 0 to 3. Any other value throws before a
         // number is written, although the header has already gone out.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case global::TrackableData.TrackableDictionaryOperation.None:

@@ -60,7 +60,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // Zero is omitted, so a default message writes nothing. Example: Channel 1 is written as
         // the two bytes 08 01.
         if(num1 != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num1, writer);
         }
     }
@@ -102,7 +102,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // are sign-extended to 64 bits. Zero is never sent, so a TargetUid of 0 cannot be told
         // apart from an unset one.
         if(num1 != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
         }
     }
@@ -171,7 +171,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqLeavePrivateChatChannel), type1);
         long num1 = instance.Channel;
         if(num1 != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num1, writer);
         }
     }
@@ -213,7 +213,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             // The field header goes out before the value is checked. If an unlisted value throws
             // below, the header is already in the output, so everything written so far has to be
             // discarded.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Only 1 to 5, 7 and 8 are written, and any other value, 6 included, throws. The Read
             // switches for fields 1 and 9 and the Write switch for field 9 hold the same list. A
             // new AuthType member has to go into all four switches, or it will round-trip in one
@@ -261,7 +261,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         }
         GameCommon.Data.OsType deviceOs = instance.DeviceOs;
         if(deviceOs != ((GameCommon.Data.OsType)0)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch(((GameCommon.Data.OsType)deviceOs)) {
                 case ((GameCommon.Data.OsType)1):
                     ProtoWriter.WriteInt32(1, writer);
@@ -284,7 +284,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // Only 11, 12 and 14 to 18 reach the wire. Zero is dropped by this guard, and anything
         // else throws. The Read switch for field 5 must list the same members.
         if(market != ((GameCommon.Data.MarketType)0)) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             switch(((GameCommon.Data.MarketType)market)) {
                 case ((GameCommon.Data.MarketType)0):
                     ProtoWriter.WriteInt32(0, writer);
@@ -325,7 +325,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // 08: tag 56 for field 7, then 1033 in two 7-bit groups. Values not listed here throw, and
         // the Read list for field 7 must match this one.
         if(locale != ((Core.Utility.LocaleCode)0)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch(((Core.Utility.LocaleCode)locale)) {
                 case ((Core.Utility.LocaleCode)0):
                     ProtoWriter.WriteInt32(0, writer);
@@ -372,7 +372,7 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         }
         GameCommon.Data.AuthType additionalAuthType = instance.AdditionalAuthType;
         if(additionalAuthType != ((GameCommon.Data.AuthType)0)) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             switch(((GameCommon.Data.AuthType)additionalAuthType)) {
                 case ((GameCommon.Data.AuthType)1):
                     ProtoWriter.WriteInt32(1, writer);
@@ -404,12 +404,12 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // the field is not sent, so a version of 0 reads back the same as an absent one.
         int clientAppVersion = instance.ClientAppVersion;
         if(clientAppVersion != 0) {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(clientAppVersion, writer);
         }
         int clientBuildNumber = instance.ClientBuildNumber;
         if(clientBuildNumber != 0) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(clientBuildNumber, writer);
         }
     }
@@ -711,12 +711,12 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // Unlike the login enums, Tutorial and TutorialProgress are written by a plain cast with
         // no member check. Any int value, defined or not, is sent, and only zero is omitted.
         if(tutorial != ((GameCommon.Model.UserTutorial)0)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(((int)tutorial), writer);
         }
         GameCommon.Model.UserTutorialProgress tutorialProgress = instance.TutorialProgress;
         if(tutorialProgress != ((GameCommon.Model.UserTutorialProgress)0)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(((int)tutorialProgress), writer);
         }
     }

@@ -42,28 +42,28 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// property keeps the value the instance holds. Field numbers 1–4 are the wire contract
 		// between both sides.
 		if (StageIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(StageIdLocal, b);
 		}
 
 		// a.InstanceId
 		int InstanceIdLocal = a.InstanceId;
 		if (InstanceIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(InstanceIdLocal, b);
 		}
 
 		// a.TeamId
 		byte TeamIdLocal = a.TeamId;
 		if (TeamIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteByte(TeamIdLocal, b);
 		}
 
 		// a.EnterableRaidCount
 		int EnterableRaidCountLocal = a.EnterableRaidCount;
 		if (EnterableRaidCountLocal != 0) {
-			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(EnterableRaidCountLocal, b);
 		}
 	}
@@ -104,7 +104,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// a.StageId
 		int StageIdLocal = a.StageId;
 		if (StageIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(StageIdLocal, b);
 		}
 
@@ -113,14 +113,14 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// Field number 2 is unused in this message; TeamId stays at 3, the same number it has in
 		// PqQuickPlayFriendRaid.
 		if (TeamIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteByte(TeamIdLocal, b);
 		}
 
 		// a.CoplayUid
 		int CoplayUidLocal = a.CoplayUid;
 		if (CoplayUidLocal != 0) {
-			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(CoplayUidLocal, b);
 		}
 
@@ -128,7 +128,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		bool CoplayQuickBonusLocal = a.CoplayQuickBonus;
 		// False is omitted like zero, so only true ever arrives from this writer.
 		if (CoplayQuickBonusLocal != false) {
-			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteBoolean(CoplayQuickBonusLocal, b);
 		}
 
@@ -149,7 +149,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// Values outside 0–3 reach the default branch and throw rather than being sent as raw
 		// numbers.
 		if (CoplayTypeLocal != ((global::GameCommon.Data.CoplayType)0)) {
-			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 
 			// convert and write the enumeration
 			switch((global::GameCommon.Data.CoplayType)CoplayTypeLocal)
@@ -175,7 +175,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// a.CoplayFriendSecondaryItem
 		bool CoplayFriendSecondaryItemLocal = a.CoplayFriendSecondaryItem;
 		if (CoplayFriendSecondaryItemLocal != false) {
-			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteBoolean(CoplayFriendSecondaryItemLocal, b);
 		}
 	}
@@ -260,7 +260,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// a.TargetItemId
 		int TargetItemIdLocal = a.TargetItemId;
 		if (TargetItemIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(TargetItemIdLocal, b);
 		}
 
@@ -273,7 +273,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 			using (List<int>.Enumerator MaterialItemIdsEnum = MaterialItemIdsLocal.GetEnumerator()) {
 				while (MaterialItemIdsEnum.MoveNext()) {
 					int MaterialItemIdsValue = (int)MaterialItemIdsEnum.Current;
-					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 					ProtoWriter.WriteInt32(MaterialItemIdsValue, b);
 				}
 			}
@@ -305,7 +305,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 						} while (b.TryReadFieldHeader(MaterialItemIdsCount));
 					}else{
 						SubItemToken MaterialItemIdsToken = ProtoReader.StartSubItem(b);
-						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b)) {
+						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b)) {
 							__MaterialItemIdsLocal.Add(b.ReadInt32());
 						}
 						ProtoReader.EndSubItem(MaterialItemIdsToken, b);
@@ -334,7 +334,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// a.TankId
 		int TankIdLocal = a.TankId;
 		if (TankIdLocal != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(TankIdLocal, b);
 		}
 	}
@@ -409,7 +409,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 		// a.AuthType
 		global::GameCommon.Data.AuthType AuthTypeLocal = a.AuthType;
 		if (AuthTypeLocal != ((global::GameCommon.Data.AuthType)0)) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 
 			// convert and write the enumeration
 			switch((global::GameCommon.Data.AuthType)AuthTypeLocal)

@@ -274,43 +274,43 @@ public sealed partial class GameCommonSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(UserMission), value.GetType());
         }
         global::GameCommon.Data.MissionState state = value.State;
-        if (state != global::GameCommon.Data.MissionState.Init)
+        if (state != global::GameCommon.Data.MissionState.Unused)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::GameCommon.Data.MissionState stateValue = state;
             switch (stateValue)
             {
-            case global::GameCommon.Data.MissionState.Init:
+            case global::GameCommon.Data.MissionState.Unused:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case global::GameCommon.Data.MissionState.Complete:
+            case global::GameCommon.Data.MissionState.Completed:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case global::GameCommon.Data.MissionState.Cleared:
+            case global::GameCommon.Data.MissionState.Test:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case global::GameCommon.Data.MissionState.LockedByBoard:
+            case global::GameCommon.Data.MissionState.Hidden:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case global::GameCommon.Data.MissionState.LockedByForecast:
+            case global::GameCommon.Data.MissionState.Open:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case global::GameCommon.Data.MissionState.LockedByQuestMax:
+            case global::GameCommon.Data.MissionState.Locked:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case global::GameCommon.Data.MissionState.PortalLock:
+            case global::GameCommon.Data.MissionState.RewardReceived:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
@@ -347,37 +347,37 @@ public sealed partial class GameCommonSerializer : TypeModel
                 {
                 case 0:
                 {
-                    state = global::GameCommon.Data.MissionState.Init;
+                    state = global::GameCommon.Data.MissionState.Unused;
                     break;
                 }
                 case 1:
                 {
-                    state = global::GameCommon.Data.MissionState.Complete;
+                    state = global::GameCommon.Data.MissionState.Completed;
                     break;
                 }
                 case 2:
                 {
-                    state = global::GameCommon.Data.MissionState.Cleared;
+                    state = global::GameCommon.Data.MissionState.Test;
                     break;
                 }
                 case 3:
                 {
-                    state = global::GameCommon.Data.MissionState.LockedByBoard;
+                    state = global::GameCommon.Data.MissionState.Hidden;
                     break;
                 }
                 case 4:
                 {
-                    state = global::GameCommon.Data.MissionState.LockedByForecast;
+                    state = global::GameCommon.Data.MissionState.Open;
                     break;
                 }
                 case 5:
                 {
-                    state = global::GameCommon.Data.MissionState.LockedByQuestMax;
+                    state = global::GameCommon.Data.MissionState.Locked;
                     break;
                 }
                 case 6:
                 {
-                    state = global::GameCommon.Data.MissionState.PortalLock;
+                    state = global::GameCommon.Data.MissionState.RewardReceived;
                     break;
                 }
                 default:

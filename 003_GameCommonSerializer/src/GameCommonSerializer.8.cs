@@ -29,99 +29,99 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::GameCommon.Model.PostSendReason tmp2_enum = tmp2;
 
-            // Each named member is mapped to an explicit wire number, not to its underlying CLR
+            // Each named member is mapped to an explicit wire number, equal to its underlying CLR
             // value. The numbers have gaps: 6 to 10, 36 to 50, 60, and 65 to 254 are unused. A new
             // member needs its own branch here, or writing it throws. Changing an existing number
             // changes what gets encoded for every post with that reason.
-            if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrNone) {
+            if (tmp2_enum == global::GameCommon.Model.PostSendReason.None) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrBuyGold) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.CoplayReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsearenaDefenit) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.GameMaster) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrLotteryFree) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.Publisher) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrLotteryCost) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.MigrationReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrLotteryCost2) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.CoplaySpecialReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrZonehalf) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.GainGoodsFallback) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrZoneover) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.TutorialAppReviewReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrBroadcasting) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.VipLevelUpReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrTemple) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FirstTopGradeReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrArticle) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.EventStageRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGift) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.HordeRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrCropfieldComplete) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.HordeWeeklyRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrCropfieldStolen) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.EndlessWeeklyReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrLotterySpecialReward) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FriendRaidReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrSignSpecialReward) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.RankUpReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildApplyRefuse) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.DailyQuickPlayTicket) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildApplyAccept) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.MaxTranscendenceAchieved) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildKick) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.MaxTranscendenceFirstAchieved) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildPresidentGive) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.TakeRubyMakerResult) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildPresidentDestroy) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.DailyJackpotKey) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildUpgradeBuilding) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.GuildContributionReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildDissolution) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.BasicTutorialClearReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrMoonbox) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.StageClearReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrChatPrivate) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.InfiniteDailyReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrOfflineResource) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.InfiniteWeeklyReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrGuildKickExpired) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.ShopProductBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrLimitBuff) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.ShopProductUnpaid) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrBossQuest) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.ShopProductPost) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrBossQuestFail) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.GrowPackageReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrFriendAccepted) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.NudgeReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsruserAdminBan) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalVisitReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsruserAdminBlessing) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalTeamElementReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsruserAdminAttackbanOff) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalInviteFriendsReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrNormalBossQuestReward) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalPreRegistrationReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrInfinityBossQuestReward) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalNewUserSupportReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrItembox) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalReturnUserSupportReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrEventGuildQuest) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalCustomVisitReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrWorldBossSubDamageReward) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalVisitVipReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrWorldBossSubRankReward) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalFacebookFriendCountReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrPetSkillAvoidFail) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FacebookFirstSignInBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrAbyss) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.GameCenterFirstSignInBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsrAbyssRank) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.GooglePlusFirstSignInBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsruserAdminPostResend) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.FestivalTimeVisitReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
-            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.PsruserAdmin) {
+            } else if (tmp2_enum == global::GameCommon.Model.PostSendReason.Dev) {
                 // 255 still fits one int32 varint but takes two bytes: 0xFF 0x01.
                 global::ProtoBuf.ProtoWriter.WriteInt32(255, dest);
             } else {
@@ -177,112 +177,111 @@ public sealed partial class GameCommonSerializer : global::ProtoBuf.Meta.TypeMod
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::GameCommon.Model.PostCommentType tmp9_enum = tmp9;
 
-            // PsctUserPost maps to wire 0, while wire 20 has no member. Members named Unk1 to Unk5
-            // occupy 41 to 45 and must stay on those numbers like any other member. Wire values do
-            // not follow declaration order beyond what each branch states.
-            if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctUserPost) {
+            // None maps to wire 0, while wire 20 has no member. Wire values do not follow declaration
+            // order beyond what each branch states.
+            if (tmp9_enum == global::GameCommon.Model.PostCommentType.None) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctUserLevelup) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.HordeRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctUserLevelup100) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.MissionClearReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfieldComplete) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.ShopProductBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfieldQuest) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.ShopProductUnpaid) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctArena20win) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.VipLevelUpReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctArena50win) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalVisitReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctArenaTop5) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalNewUserSupportReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctArenaTop10) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalInviteFriendsReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctLotteryAll) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalPreRegistrationReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctLottery) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FirstTopGradeReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfield12Gold) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EventStageRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfield12Grow) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.TeamElementReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfield12Exp) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.JackpotBoxReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctStudy) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.HordeWeeklyRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctStudyLow) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.MigrationReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctRubyAccidentUn) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalReturnUserSupportReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctRubyAccidentEpic) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EndlessMaxDistanceReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCollectionOpen) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EndlessDailyAccumDistanceReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctFieldComplete) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EndlessWeeklyReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk20) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalInviteFriendReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk25) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FriendRaidReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk30) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.RankUpReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk35) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.ShopProductPost) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk40) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.DailyQuickPlayTicketPost) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk45) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalVisitVipReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk50) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.MaxTranscendenceAchieved) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk55) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.MaxTranscendenceFirstAchieved) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk60) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.TakeRubyMakerResult) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk65) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.DailyJackpotKey) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctMessageGeta) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EventRegionMaxScoreReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctMessageGetaDuplicate) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalFacebookFriendCountReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctMessageGetaPlaytime) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.GrowPackageReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctUseronlinePlaytime) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.NudgeReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctContinuousauto) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FacebookFirstSignInBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfieldStealers) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.GameCenterFirstSignInBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctCropfieldStolen) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.GooglePlusFirstSignInBonus) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctAvatarSell) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalCustomVisitReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctFriendAccept) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.GuildContributionReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctRankPo) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.HordeTopRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.Unk1) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.HordeWeeklyTopRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.Unk2) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.HordeDailyRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.Unk3) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.HordeWeeklyScoreReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.Unk4) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EventStageTopRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.Unk5) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.EventStageNormalRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctEnemyAddMemo) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.BasicTutorialClearReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctEnemyMemoOn) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.FestivalTimeVisitReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctEnemyMemoOff) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.StageClearRewardGacha) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk70) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.InfiniteDailyTopRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk75) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.InfiniteWeeklyTopRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk80) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.InfiniteDailyRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
-            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.PsctTalk85) {
+            } else if (tmp9_enum == global::GameCommon.Model.PostCommentType.InfiniteWeeklyRankReward) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
             } else {
                 // As with field 2, an unmapped value throws after the field-9 header is already in

@@ -51,37 +51,37 @@ public sealed partial class GameCommonSerializer: TypeModel
                                         }
                                         else
                                         {
-                                            key2 = AuthType.GAMECENTER;
+                                            key2 = AuthType.GameCenter;
                                         }
                                     }
                                     else
                                     {
-                                        key2 = AuthType.GOOGLE;
+                                        key2 = AuthType.Facebook;
                                     }
                                 }
                                 else
                                 {
-                                    key2 = AuthType.GUEST;
+                                    key2 = AuthType.Google;
                                 }
                             }
                             else
                             {
-                                key2 = AuthType.KAKAO;
+                                key2 = AuthType.Guest;
                             }
                         }
                         else
                         {
-                            key2 = AuthType.FACEBOOK;
+                            key2 = AuthType.Simple;
                         }
                     }
                     else
                     {
-                        key2 = AuthType.MOVETYPE;
+                        key2 = AuthType.Bot;
                     }
                 }
                 else
                 {
-                    key2 = AuthType.EMAIL;
+                    key2 = AuthType.Impersonation;
                 }
                 key = key2;
             }
@@ -113,7 +113,7 @@ public sealed partial class GameCommonSerializer: TypeModel
     private static void Write(OsType inst, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (inst == OsType.Mobile)
+        if (inst == OsType.IOS)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
@@ -121,11 +121,11 @@ public sealed partial class GameCommonSerializer: TypeModel
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (inst == OsType.IOS)
+        else if (inst == OsType.Tizen)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
-        else if (inst == OsType.WP)
+        else if (inst == OsType.Windows)
         {
             ProtoWriter.WriteInt32(4, writer);
         }
@@ -147,7 +147,7 @@ public sealed partial class GameCommonSerializer: TypeModel
         int num = reader.ReadInt32();
         if (num == 1)
         {
-            result = OsType.Mobile;
+            result = OsType.IOS;
         }
         else if (num == 2)
         {
@@ -155,11 +155,11 @@ public sealed partial class GameCommonSerializer: TypeModel
         }
         else if (num == 3)
         {
-            result = OsType.IOS;
+            result = OsType.Tizen;
         }
         else if (num == 4)
         {
-            result = OsType.WP;
+            result = OsType.Windows;
         }
         else
         {
@@ -176,35 +176,35 @@ public sealed partial class GameCommonSerializer: TypeModel
     private static void Write(MarketType inst, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (inst == MarketType.NONE)
+        if (inst == MarketType.None)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (inst == MarketType.GOOGLE)
+        else if (inst == MarketType.AppleStore)
         {
             ProtoWriter.WriteInt32(11, writer);
         }
-        else if (inst == MarketType.APPSTORE)
+        else if (inst == MarketType.GoogleStore)
         {
             ProtoWriter.WriteInt32(12, writer);
         }
-        else if (inst == MarketType.COUPANG)
+        else if (inst == MarketType.OllelStore)
         {
             ProtoWriter.WriteInt32(14, writer);
         }
-        else if (inst == MarketType.GALAXY)
+        else if (inst == MarketType.OZStore)
         {
             ProtoWriter.WriteInt32(15, writer);
         }
-        else if (inst == MarketType.TSTORE)
+        else if (inst == MarketType.SamsungStore)
         {
             ProtoWriter.WriteInt32(16, writer);
         }
-        else if (inst == MarketType.KTSTORE)
+        else if (inst == MarketType.AppFree)
         {
             ProtoWriter.WriteInt32(17, writer);
         }
-        else if (inst == MarketType.LGSTORE)
+        else if (inst == MarketType.NStore)
         {
             ProtoWriter.WriteInt32(18, writer);
         }
@@ -223,40 +223,40 @@ public sealed partial class GameCommonSerializer: TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = MarketType.NONE;
+            result = MarketType.None;
         }
         else if (num == 11)
         {
-            result = MarketType.GOOGLE;
+            result = MarketType.AppleStore;
         }
         else if (num == 12)
         {
-            result = MarketType.APPSTORE;
+            result = MarketType.GoogleStore;
         }
         else if (num == 14)
         {
-            result = MarketType.COUPANG;
+            result = MarketType.OllelStore;
         }
         else if (num == 15)
         {
-            result = MarketType.GALAXY;
+            result = MarketType.OZStore;
         }
         else if (num == 16)
         {
-            result = MarketType.TSTORE;
+            result = MarketType.SamsungStore;
         }
         else if (num == 17)
         {
-            result = MarketType.KTSTORE;
+            result = MarketType.AppFree;
         }
         else if (num == 18)
         {
-            result = MarketType.LGSTORE;
+            result = MarketType.NStore;
         }
         else
         {
             reader.ThrowEnumException(typeof(MarketType), num);
-            result = MarketType.NONE;
+            result = MarketType.None;
         }
         return result;
     }
@@ -279,32 +279,32 @@ public sealed partial class GameCommonSerializer: TypeModel
     }
     
     /// <summary>
-    /// Codes run 0 to 5 in the order listed, with NONE as 0.
+    /// Codes run 0 to 5 in the order listed, with None as 0.
     /// </summary>
     private static void Write(GameResult inst, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (inst == GameResult.NONE)
+        if (inst == GameResult.None)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (inst == GameResult.WIN)
+        else if (inst == GameResult.Victory)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (inst == GameResult.DRAW)
+        else if (inst == GameResult.Defeat)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (inst == GameResult.LOSE)
+        else if (inst == GameResult.Abort)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
-        else if (inst == GameResult.BAN)
+        else if (inst == GameResult.QuickPlay)
         {
             ProtoWriter.WriteInt32(4, writer);
         }
-        else if (inst == GameResult.BAN_END)
+        else if (inst == GameResult.Disconnected)
         {
             ProtoWriter.WriteInt32(5, writer);
         }
@@ -323,55 +323,55 @@ public sealed partial class GameCommonSerializer: TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = GameResult.NONE;
+            result = GameResult.None;
         }
         else if (num == 1)
         {
-            result = GameResult.WIN;
+            result = GameResult.Victory;
         }
         else if (num == 2)
         {
-            result = GameResult.DRAW;
+            result = GameResult.Defeat;
         }
         else if (num == 3)
         {
-            result = GameResult.LOSE;
+            result = GameResult.Abort;
         }
         else if (num == 4)
         {
-            result = GameResult.BAN;
+            result = GameResult.QuickPlay;
         }
         else if (num == 5)
         {
-            result = GameResult.BAN_END;
+            result = GameResult.Disconnected;
         }
         else
         {
             reader.ThrowEnumException(typeof(GameResult), num);
-            result = GameResult.NONE;
+            result = GameResult.None;
         }
         return result;
     }
     
     /// <summary>
-    /// Codes run 0 to 3, with NONE as 0.
+    /// Codes run 0 to 3, with None as 0.
     /// </summary>
     private static void Write(ChatChannelType inst, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (inst == ChatChannelType.NONE)
+        if (inst == ChatChannelType.None)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (inst == ChatChannelType.WORLD)
+        else if (inst == ChatChannelType.Normal)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (inst == ChatChannelType.TEAM)
+        else if (inst == ChatChannelType.Private)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (inst == ChatChannelType.TUTORIAL)
+        else if (inst == ChatChannelType.Guild)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
@@ -390,24 +390,24 @@ public sealed partial class GameCommonSerializer: TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = ChatChannelType.NONE;
+            result = ChatChannelType.None;
         }
         else if (num == 1)
         {
-            result = ChatChannelType.WORLD;
+            result = ChatChannelType.Normal;
         }
         else if (num == 2)
         {
-            result = ChatChannelType.TEAM;
+            result = ChatChannelType.Private;
         }
         else if (num == 3)
         {
-            result = ChatChannelType.TUTORIAL;
+            result = ChatChannelType.Guild;
         }
         else
         {
             reader.ThrowEnumException(typeof(ChatChannelType), num);
-            result = ChatChannelType.NONE;
+            result = ChatChannelType.None;
         }
         return result;
     }
@@ -419,91 +419,91 @@ public sealed partial class GameCommonSerializer: TypeModel
     private static void Write(ShopProductType inst, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (inst == ShopProductType.BUNDLE_DIAMOND)
+        if (inst == ShopProductType.Ruby)
         {
             ProtoWriter.WriteInt32(100, writer);
         }
-        else if (inst == ShopProductType.BUNDLE_RANDOM)
+        else if (inst == ShopProductType.JackpotKey)
         {
             ProtoWriter.WriteInt32(120, writer);
         }
-        else if (inst == ShopProductType.GET_DIAMOND)
+        else if (inst == ShopProductType.RubySubscription)
         {
             ProtoWriter.WriteInt32(200, writer);
         }
-        else if (inst == ShopProductType.GET_FIGHTERGEM)
+        else if (inst == ShopProductType.NpcUpgrade)
         {
             ProtoWriter.WriteInt32(201, writer);
         }
-        else if (inst == ShopProductType.GET_RESERVE)
+        else if (inst == ShopProductType.QuickPlayBonus)
         {
             ProtoWriter.WriteInt32(202, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_NORMAL)
+        else if (inst == ShopProductType.Package)
         {
             ProtoWriter.WriteInt32(300, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_PREFERENCE)
+        else if (inst == ShopProductType.GrowPackage)
         {
             ProtoWriter.WriteInt32(301, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_OWN)
+        else if (inst == ShopProductType.RefillStamina)
         {
             ProtoWriter.WriteInt32(400, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_EXCHANGE)
+        else if (inst == ShopProductType.InventorySize)
         {
             ProtoWriter.WriteInt32(401, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_TEAM)
+        else if (inst == ShopProductType.Gold)
         {
             ProtoWriter.WriteInt32(402, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_WIN)
+        else if (inst == ShopProductType.ResetFriendsCoolTime)
         {
             ProtoWriter.WriteInt32(403, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_CONTENT)
+        else if (inst == ShopProductType.ResetRegionPlayCount)
         {
             ProtoWriter.WriteInt32(404, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_TRAINING)
+        else if (inst == ShopProductType.RechargeQuickPlayCount)
         {
             ProtoWriter.WriteInt32(405, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_AUTO)
+        else if (inst == ShopProductType.NameTicket)
         {
             ProtoWriter.WriteInt32(406, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_ARENA)
+        else if (inst == ShopProductType.MedalCharacter)
         {
             ProtoWriter.WriteInt32(407, writer);
         }
-        else if (inst == ShopProductType.SPEND_RANDOM_GUIDE_4VS4)
+        else if (inst == ShopProductType.ResetStagePlayCount)
         {
             ProtoWriter.WriteInt32(408, writer);
         }
-        else if (inst == ShopProductType.SPEND_DIAMOND_FIGHTER)
+        else if (inst == ShopProductType.RubyGacha)
         {
             ProtoWriter.WriteInt32(500, writer);
         }
-        else if (inst == ShopProductType.SPEND_DIAMOND_PIECE)
+        else if (inst == ShopProductType.FameGacha)
         {
             ProtoWriter.WriteInt32(501, writer);
         }
-        else if (inst == ShopProductType.SPEND_DIAMOND_EXCHANGE)
+        else if (inst == ShopProductType.AdsGacha)
         {
             ProtoWriter.WriteInt32(502, writer);
         }
-        else if (inst == ShopProductType.SPEND_DIAMOND_AREAUNLOCK)
+        else if (inst == ShopProductType.ContinueGame)
         {
             ProtoWriter.WriteInt32(602, writer);
         }
-        else if (inst == ShopProductType.SPEND_DIAMOND_ARENA_MATCH_REFRESH)
+        else if (inst == ShopProductType.RewardAdditional)
         {
             ProtoWriter.WriteInt32(603, writer);
         }
-        else if (inst == ShopProductType.SPEND_FIGHTERGEM_PIECE)
+        else if (inst == ShopProductType.JackpotBox)
         {
             ProtoWriter.WriteInt32(700, writer);
         }
@@ -523,91 +523,91 @@ public sealed partial class GameCommonSerializer: TypeModel
         int num = reader.ReadInt32();
         if (num == 100)
         {
-            result = ShopProductType.BUNDLE_DIAMOND;
+            result = ShopProductType.Ruby;
         }
         else if (num == 120)
         {
-            result = ShopProductType.BUNDLE_RANDOM;
+            result = ShopProductType.JackpotKey;
         }
         else if (num == 200)
         {
-            result = ShopProductType.GET_DIAMOND;
+            result = ShopProductType.RubySubscription;
         }
         else if (num == 201)
         {
-            result = ShopProductType.GET_FIGHTERGEM;
+            result = ShopProductType.NpcUpgrade;
         }
         else if (num == 202)
         {
-            result = ShopProductType.GET_RESERVE;
+            result = ShopProductType.QuickPlayBonus;
         }
         else if (num == 300)
         {
-            result = ShopProductType.SPEND_RANDOM_NORMAL;
+            result = ShopProductType.Package;
         }
         else if (num == 301)
         {
-            result = ShopProductType.SPEND_RANDOM_PREFERENCE;
+            result = ShopProductType.GrowPackage;
         }
         else if (num == 400)
         {
-            result = ShopProductType.SPEND_RANDOM_OWN;
+            result = ShopProductType.RefillStamina;
         }
         else if (num == 401)
         {
-            result = ShopProductType.SPEND_RANDOM_EXCHANGE;
+            result = ShopProductType.InventorySize;
         }
         else if (num == 402)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_TEAM;
+            result = ShopProductType.Gold;
         }
         else if (num == 403)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_WIN;
+            result = ShopProductType.ResetFriendsCoolTime;
         }
         else if (num == 404)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_CONTENT;
+            result = ShopProductType.ResetRegionPlayCount;
         }
         else if (num == 405)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_TRAINING;
+            result = ShopProductType.RechargeQuickPlayCount;
         }
         else if (num == 406)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_AUTO;
+            result = ShopProductType.NameTicket;
         }
         else if (num == 407)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_ARENA;
+            result = ShopProductType.MedalCharacter;
         }
         else if (num == 408)
         {
-            result = ShopProductType.SPEND_RANDOM_GUIDE_4VS4;
+            result = ShopProductType.ResetStagePlayCount;
         }
         else if (num == 500)
         {
-            result = ShopProductType.SPEND_DIAMOND_FIGHTER;
+            result = ShopProductType.RubyGacha;
         }
         else if (num == 501)
         {
-            result = ShopProductType.SPEND_DIAMOND_PIECE;
+            result = ShopProductType.FameGacha;
         }
         else if (num == 502)
         {
-            result = ShopProductType.SPEND_DIAMOND_EXCHANGE;
+            result = ShopProductType.AdsGacha;
         }
         else if (num == 602)
         {
-            result = ShopProductType.SPEND_DIAMOND_AREAUNLOCK;
+            result = ShopProductType.ContinueGame;
         }
         else if (num == 603)
         {
-            result = ShopProductType.SPEND_DIAMOND_ARENA_MATCH_REFRESH;
+            result = ShopProductType.RewardAdditional;
         }
         else if (num == 700)
         {
-            result = ShopProductType.SPEND_FIGHTERGEM_PIECE;
+            result = ShopProductType.JackpotBox;
         }
         else
         {
@@ -629,43 +629,43 @@ public sealed partial class GameCommonSerializer: TypeModel
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (inst == LocaleCode.ENGLISH)
+        else if (inst == LocaleCode.English)
         {
             ProtoWriter.WriteInt32(1033, writer);
         }
-        else if (inst == LocaleCode.KOREAN)
+        else if (inst == LocaleCode.Korean)
         {
             ProtoWriter.WriteInt32(1042, writer);
         }
-        else if (inst == LocaleCode.JAPANESE)
+        else if (inst == LocaleCode.Japanese)
         {
             ProtoWriter.WriteInt32(1041, writer);
         }
-        else if (inst == LocaleCode.PORTUGUESE)
+        else if (inst == LocaleCode.SimplifiedChinese)
         {
             ProtoWriter.WriteInt32(2052, writer);
         }
-        else if (inst == LocaleCode.FRENCH)
+        else if (inst == LocaleCode.TraditionalChinese)
         {
             ProtoWriter.WriteInt32(1028, writer);
         }
-        else if (inst == LocaleCode.GERMAN)
+        else if (inst == LocaleCode.German)
         {
             ProtoWriter.WriteInt32(1031, writer);
         }
-        else if (inst == LocaleCode.ITALIAN)
+        else if (inst == LocaleCode.French)
         {
             ProtoWriter.WriteInt32(1036, writer);
         }
-        else if (inst == LocaleCode.SPANISH)
+        else if (inst == LocaleCode.Spanish)
         {
             ProtoWriter.WriteInt32(1034, writer);
         }
-        else if (inst == LocaleCode.RUSSIAN)
+        else if (inst == LocaleCode.Russian)
         {
             ProtoWriter.WriteInt32(1049, writer);
         }
-        else if (inst == LocaleCode.THAI)
+        else if (inst == LocaleCode.Thai)
         {
             ProtoWriter.WriteInt32(1054, writer);
         }
@@ -688,43 +688,43 @@ public sealed partial class GameCommonSerializer: TypeModel
         }
         else if (num == 1033)
         {
-            result = LocaleCode.ENGLISH;
+            result = LocaleCode.English;
         }
         else if (num == 1042)
         {
-            result = LocaleCode.KOREAN;
+            result = LocaleCode.Korean;
         }
         else if (num == 1041)
         {
-            result = LocaleCode.JAPANESE;
+            result = LocaleCode.Japanese;
         }
         else if (num == 2052)
         {
-            result = LocaleCode.PORTUGUESE;
+            result = LocaleCode.SimplifiedChinese;
         }
         else if (num == 1028)
         {
-            result = LocaleCode.FRENCH;
+            result = LocaleCode.TraditionalChinese;
         }
         else if (num == 1031)
         {
-            result = LocaleCode.GERMAN;
+            result = LocaleCode.German;
         }
         else if (num == 1036)
         {
-            result = LocaleCode.ITALIAN;
+            result = LocaleCode.French;
         }
         else if (num == 1034)
         {
-            result = LocaleCode.SPANISH;
+            result = LocaleCode.Spanish;
         }
         else if (num == 1049)
         {
-            result = LocaleCode.RUSSIAN;
+            result = LocaleCode.Russian;
         }
         else if (num == 1054)
         {
-            result = LocaleCode.THAI;
+            result = LocaleCode.Thai;
         }
         else
         {
@@ -774,15 +774,15 @@ public sealed partial class GameCommonSerializer: TypeModel
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (inst == CoplayType.MARVEL)
+        else if (inst == CoplayType.Group)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (inst == CoplayType.STARWARS)
+        else if (inst == CoplayType.GuildMember)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (inst == CoplayType.TransformerS)
+        else if (inst == CoplayType.Adventurer)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
@@ -805,15 +805,15 @@ public sealed partial class GameCommonSerializer: TypeModel
         }
         else if (num == 1)
         {
-            result = CoplayType.MARVEL;
+            result = CoplayType.Group;
         }
         else if (num == 2)
         {
-            result = CoplayType.STARWARS;
+            result = CoplayType.GuildMember;
         }
         else if (num == 3)
         {
-            result = CoplayType.TransformerS;
+            result = CoplayType.Adventurer;
         }
         else
         {
@@ -832,31 +832,31 @@ public sealed partial class GameCommonSerializer: TypeModel
         AuthType key = kv.Key;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         AuthType authType = key;
-        if (authType == AuthType.EMAIL)
+        if (authType == AuthType.Impersonation)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (authType == AuthType.MOVETYPE)
+        else if (authType == AuthType.Bot)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (authType == AuthType.FACEBOOK)
+        else if (authType == AuthType.Simple)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
-        else if (authType == AuthType.KAKAO)
+        else if (authType == AuthType.Guest)
         {
             ProtoWriter.WriteInt32(4, writer);
         }
-        else if (authType == AuthType.GUEST)
+        else if (authType == AuthType.Google)
         {
             ProtoWriter.WriteInt32(5, writer);
         }
-        else if (authType == AuthType.GOOGLE)
+        else if (authType == AuthType.Facebook)
         {
             ProtoWriter.WriteInt32(7, writer);
         }
-        else if (authType == AuthType.GAMECENTER)
+        else if (authType == AuthType.GameCenter)
         {
             ProtoWriter.WriteInt32(8, writer);
         }
@@ -905,37 +905,37 @@ public sealed partial class GameCommonSerializer: TypeModel
                                         }
                                         else
                                         {
-                                            key2 = AuthType.GAMECENTER;
+                                            key2 = AuthType.GameCenter;
                                         }
                                     }
                                     else
                                     {
-                                        key2 = AuthType.GOOGLE;
+                                        key2 = AuthType.Facebook;
                                     }
                                 }
                                 else
                                 {
-                                    key2 = AuthType.GUEST;
+                                    key2 = AuthType.Google;
                                 }
                             }
                             else
                             {
-                                key2 = AuthType.KAKAO;
+                                key2 = AuthType.Guest;
                             }
                         }
                         else
                         {
-                            key2 = AuthType.FACEBOOK;
+                            key2 = AuthType.Simple;
                         }
                     }
                     else
                     {
-                        key2 = AuthType.MOVETYPE;
+                        key2 = AuthType.Bot;
                     }
                 }
                 else
                 {
-                    key2 = AuthType.EMAIL;
+                    key2 = AuthType.Impersonation;
                 }
                 key = key2;
             }
@@ -954,48 +954,48 @@ public sealed partial class GameCommonSerializer: TypeModel
     }
     
     /// <summary>
-    /// Codes run 0 to 9 in the order listed, with NONE as 0.
+    /// Codes run 0 to 9 in the order listed, with None as 0.
     /// </summary>
     private static void Write(EndlessLeagueType inst, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (inst == EndlessLeagueType.NONE)
+        if (inst == EndlessLeagueType.None)
         {
             ProtoWriter.WriteInt32(0, writer);
         }
-        else if (inst == EndlessLeagueType.AMATEUR)
+        else if (inst == EndlessLeagueType.Newbie)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
-        else if (inst == EndlessLeagueType.TEAM)
+        else if (inst == EndlessLeagueType.Bronze)
         {
             ProtoWriter.WriteInt32(2, writer);
         }
-        else if (inst == EndlessLeagueType.PROTEAM)
+        else if (inst == EndlessLeagueType.Silver)
         {
             ProtoWriter.WriteInt32(3, writer);
         }
-        else if (inst == EndlessLeagueType.CHAMPIONS)
+        else if (inst == EndlessLeagueType.Gold)
         {
             ProtoWriter.WriteInt32(4, writer);
         }
-        else if (inst == EndlessLeagueType.LEGEND)
+        else if (inst == EndlessLeagueType.Platinum)
         {
             ProtoWriter.WriteInt32(5, writer);
         }
-        else if (inst == EndlessLeagueType.LEGEND2)
+        else if (inst == EndlessLeagueType.Diamond)
         {
             ProtoWriter.WriteInt32(6, writer);
         }
-        else if (inst == EndlessLeagueType.LEGEND3)
+        else if (inst == EndlessLeagueType.Master)
         {
             ProtoWriter.WriteInt32(7, writer);
         }
-        else if (inst == EndlessLeagueType.COPLAY_MARVEL)
+        else if (inst == EndlessLeagueType.Champion)
         {
             ProtoWriter.WriteInt32(8, writer);
         }
-        else if (inst == EndlessLeagueType.COPLAY_TRANSFORMERS)
+        else if (inst == EndlessLeagueType.Max)
         {
             ProtoWriter.WriteInt32(9, writer);
         }
@@ -1014,48 +1014,48 @@ public sealed partial class GameCommonSerializer: TypeModel
         int num = reader.ReadInt32();
         if (num == 0)
         {
-            result = EndlessLeagueType.NONE;
+            result = EndlessLeagueType.None;
         }
         else if (num == 1)
         {
-            result = EndlessLeagueType.AMATEUR;
+            result = EndlessLeagueType.Newbie;
         }
         else if (num == 2)
         {
-            result = EndlessLeagueType.TEAM;
+            result = EndlessLeagueType.Bronze;
         }
         else if (num == 3)
         {
-            result = EndlessLeagueType.PROTEAM;
+            result = EndlessLeagueType.Silver;
         }
         else if (num == 4)
         {
-            result = EndlessLeagueType.CHAMPIONS;
+            result = EndlessLeagueType.Gold;
         }
         else if (num == 5)
         {
-            result = EndlessLeagueType.LEGEND;
+            result = EndlessLeagueType.Platinum;
         }
         else if (num == 6)
         {
-            result = EndlessLeagueType.LEGEND2;
+            result = EndlessLeagueType.Diamond;
         }
         else if (num == 7)
         {
-            result = EndlessLeagueType.LEGEND3;
+            result = EndlessLeagueType.Master;
         }
         else if (num == 8)
         {
-            result = EndlessLeagueType.COPLAY_MARVEL;
+            result = EndlessLeagueType.Champion;
         }
         else if (num == 9)
         {
-            result = EndlessLeagueType.COPLAY_TRANSFORMERS;
+            result = EndlessLeagueType.Max;
         }
         else
         {
             reader.ThrowEnumException(typeof(EndlessLeagueType), num);
-            result = EndlessLeagueType.NONE;
+            result = EndlessLeagueType.None;
         }
         return result;
     }

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using Core.Extension;
-
 using GameCommon.Data;
 using GameCommon.Message;
 

@@ -1,4 +1,3 @@
-using Core.Data;
 using Core.Utility;
 using TemplateTable;
 

@@ -9,7 +9,7 @@ namespace GameCommon.Data
         /// <summary>
         /// Throws if uc or its User is null.
         /// </summary>
-        public static string GetCountryKey<T>(Dictionary<string, T> festivals, TrackableUserContext uc)
+        public static string GetCountryKey<T>(this Dictionary<string, T> festivals, TrackableUserContext uc)
         {
             return GetCountryKey(festivals, uc.User.RegisterCountry);
         }

@@ -58,7 +58,7 @@ namespace GameCommon.Data
                     ConvertToUserElement = default(System.Boolean),
                 },
                 new FestivalCustomVisit.VisitReward(){
-                    Rewards = default(GameCommon.Data.RewardItem[]),
+                    Rewards = default(GameCommon.Data.Goods[]),
                     IconName = default(System.String),
                     ConvertToUserElement = default(System.Boolean),
                 },

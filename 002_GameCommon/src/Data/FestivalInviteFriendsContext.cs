@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using GameCommon.Model;
 using ProtoBuf;
 using TrackableData;
 using TrackableData.Protobuf;

@@ -188,7 +188,7 @@ namespace GameCommon.Data
                 goodsList.Add(Goods.Stamina(RewardStamina));
             // Character, Ruby and Stamina are only added when positive. RewardGoods is added
             // whenever it is set.
-            if (RewardGoods.Type != GoodsType.Unset)
+            if (RewardGoods.Type != GoodsType.None)
                 goodsList.Add(RewardGoods);
 
             return goodsList;

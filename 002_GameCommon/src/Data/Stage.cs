@@ -459,7 +459,7 @@ namespace GameCommon.Data
 
 		public float GetClassResist(CharacterClass characterClass)
 		{
-			return GetStageMonsterBuffValue(StageMonsterBuffType.ElementResist, (int)characterClass, 1);
+			return GetStageMonsterBuffValue(StageMonsterBuffType.ClassResist, (int)characterClass, 1);
 		}
 
 		public bool GetImmuneCC()

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Core.Message;
-using Core.Data;
 using GameCommon.Data;
 using TypeAlias;
 

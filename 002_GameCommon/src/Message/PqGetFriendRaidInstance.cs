@@ -5,10 +5,8 @@ using ProtoBuf;
 using Core.Message;
 using GameCommon.Model;
 using GameCommon.Data;
-using Core.Json;
 using Core.Utility;
 using Newtonsoft.Json;
-using Core.Info;
 using TypeAlias;
 
 namespace GameCommon.Message

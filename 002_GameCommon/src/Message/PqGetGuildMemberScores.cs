@@ -1,7 +1,6 @@
 using Core.Message;
 using GameCommon.Data;
 using GameCommon.Model;
-using GameCommon.Scenario;
 using ProtoBuf;
 using TypeAlias;
 

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using Core.Message;
 using GameCommon.Model;
-using Core.Data;
 using TypeAlias;
 
 namespace GameCommon.Message

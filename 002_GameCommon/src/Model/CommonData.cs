@@ -751,6 +751,18 @@ namespace GameCommon.Model
 		Pvp = 3,
 	}
 
+	/// <summary>
+	/// 完了したチュートリアル
+	/// </summary>
+	[Flags]
+	public enum UserTutorial
+	{
+		/// <summary>
+		/// ルビーガチャ
+		/// </summary>
+		RubyGacha = 1 << 0,
+	}
+
 
 	/// <summary>
 	/// Bit position does not follow declaration order. EvolvePrepare is bit 0 while EvolveReady is

@@ -265,11 +265,11 @@ namespace GameCommon.Model
                 {
                     uc.GainPost(new UserPost(
                         0,
-                        PostSendReason.PurchaseProduct,
+                        PostSendReason.ShopProductPost,
                         default(DateTime), Clock.ServiceNow.AddYears(1),
                         goods,
                         null,
-                        PostCommentType.PurchaseProductId, product.Id));
+                        PostCommentType.ShopProductPost, product.Id));
                 }
             }
 
@@ -350,11 +350,11 @@ namespace GameCommon.Model
                         {
                             uc.GainPost(new UserPost(
                                 0,
-                                PostSendReason.PurchaseProduct,
+                                PostSendReason.ShopProductPost,
                                 default(DateTime), Clock.ServiceNow.AddYears(1),
                                 goods,
                                 null,
-                                PostCommentType.PurchaseProductId, product.Id));
+                                PostCommentType.ShopProductPost, product.Id));
                         }
                         else
                         {
@@ -363,7 +363,7 @@ namespace GameCommon.Model
                     }
                     break;
                 case ShopProductType.NameTicket:
-                    uc.GainPost(new UserPost(0, PostSendReason.GuildRequest, default(DateTime), Clock.ServiceNow.AddYears(1), Goods.NameTicket(), null, PostCommentType.NameTicket, product.Id));
+                    uc.GainPost(new UserPost(0, PostSendReason.ShopProductPost, default(DateTime), Clock.ServiceNow.AddYears(1), Goods.NameTicket(), null, PostCommentType.ShopProductPost, product.Id));
                     break;
                 case ShopProductType.RefillStamina:
                     // Stamina is raised by the full max count and may pass that max;
@@ -679,6 +679,12 @@ namespace GameCommon.Model
 
         // Ruby Subscription
 
+        public static ShopProduct GetRubySubscription(this TrackableUserContext uc, DateTime time)
+        {
+            return ShopProduct.Table.Values.FirstOrDefault(p => p.Type == ShopProductType.RubySubscription && p.PurchaseId > 0
+                && uc.Purchases.TryGetValue(p.PurchaseId, out var purchase) && (time.Date - purchase.PurchaseTime.Date).TotalDays < p.PurchaseServiceDays);
+        }
+
         public static bool HasRubySubscription(this TrackableUserContext uc, DateTime time)
         {
             return uc.GetRubySubscription(time) != null;
@@ -937,7 +943,7 @@ namespace GameCommon.Model
                         throw new ArgumentOutOfRangeException();
                     break;
                 case GoodsType.Gacha:
-                    uc.GainPost(new UserPost(0, PostSendReason.GachResult, default(DateTime), Clock.ServiceNow.AddYears(1), goods, null, PostCommentType.None, 0));
+                    uc.GainPost(new UserPost(0, PostSendReason.GainGoodsFallback, default(DateTime), Clock.ServiceNow.AddYears(1), goods, null, PostCommentType.None, 0));
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -1469,7 +1475,7 @@ namespace GameCommon.Model
                 PostSendReason.DailyQuickPlayTicket,
                 default(DateTime), Clock.ServiceNow.AddDays(1),
                 Goods.QuickPlayTicket(count), null,
-                PostCommentType.VipProductId));
+                PostCommentType.DailyQuickPlayTicketPost));
         }
 
         public static void TakeDailyJackpotKey(this TrackableUserContext uc)
@@ -1478,7 +1484,7 @@ namespace GameCommon.Model
                 PostSendReason.DailyJackpotKey,
                 default(DateTime), Clock.ServiceNow.AddDays(1),
                 Goods.JackpotKey(GameRule.Data.DailyJackpotKeyCount), null,
-                PostCommentType.GrowPackageProductId));
+                PostCommentType.DailyJackpotKey));
         }
 
         #endregion
@@ -1563,7 +1569,7 @@ namespace GameCommon.Model
             else
             {
                 uc.GainPost(new UserPost(0,
-                    PostSendReason.AutoReturn,
+                    PostSendReason.GainGoodsFallback,
                     default(DateTime), Clock.ServiceNow.AddYears(1),
                     goods, null,
                     commentType, commentValue));
@@ -1590,10 +1596,10 @@ namespace GameCommon.Model
                 {
                     foreach (var reward in rewards)
                     {
-                        uc.GainPost(new UserPost(0, PostSendReason.VipLevelReward,
+                        uc.GainPost(new UserPost(0, PostSendReason.VipLevelUpReward,
                                                  default(DateTime), Clock.ServiceNow.AddYears(1),
                                                  reward, null,
-                                                 PostCommentType.VipProductId, currLevel+1));
+                                                 PostCommentType.VipLevelUpReward, currLevel+1));
                         rewardList.Add(reward);
                     }
                 }

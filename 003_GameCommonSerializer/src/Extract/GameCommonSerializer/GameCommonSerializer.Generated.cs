@@ -1,4 +1,3 @@
-namespace Extract.GameCommonSerializer {
     using System;
     
     
@@ -12,58 +11,58 @@ namespace Extract.GameCommonSerializer {
         /// </summary>
         private static void Write(global::GameCommon.Data.GoodsType a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Data.GoodsType.Ram)) {
+            if ((a == global::GameCommon.Data.GoodsType.None)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Sd)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Character)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.UserExp)) {
+            else if ((a == global::GameCommon.Data.GoodsType.CharacterGrade)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.FriendPoint)) {
+            else if ((a == global::GameCommon.Data.GoodsType.RewardBag)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.SdGacha)) {
+            else if ((a == global::GameCommon.Data.GoodsType.SoulStone)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Buddy)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Stamina)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Equipment)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Gold)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Asset)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Ruby)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.GachaMedal)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Fame)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Drive)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Medal)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Honor)) {
+            else if ((a == global::GameCommon.Data.GoodsType.RaidStamina)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Memory)) {
+            else if ((a == global::GameCommon.Data.GoodsType.EndlessStar)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Voice)) {
+            else if ((a == global::GameCommon.Data.GoodsType.JackpotKey)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Win)) {
+            else if ((a == global::GameCommon.Data.GoodsType.ShopProduct)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Challenge)) {
+            else if ((a == global::GameCommon.Data.GoodsType.Gacha)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.Ev)) {
+            else if ((a == global::GameCommon.Data.GoodsType.CharacterPickTicket)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.SupportCharacter)) {
+            else if ((a == global::GameCommon.Data.GoodsType.QuickPlayTicket)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, b);
             }
-            else if ((a == global::GameCommon.Data.GoodsType.ChallengeHighScore)) {
+            else if ((a == global::GameCommon.Data.GoodsType.NameTicket)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
             }
             else {
@@ -80,58 +79,58 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Data.GoodsType r = default(global::GameCommon.Data.GoodsType);
             int i = b.ReadInt32();
             if ((i == 0)) {
-                r = global::GameCommon.Data.GoodsType.Ram;
+                r = global::GameCommon.Data.GoodsType.None;
             }
             else if ((i == 1)) {
-                r = global::GameCommon.Data.GoodsType.Sd;
+                r = global::GameCommon.Data.GoodsType.Character;
             }
             else if ((i == 2)) {
-                r = global::GameCommon.Data.GoodsType.UserExp;
+                r = global::GameCommon.Data.GoodsType.CharacterGrade;
             }
             else if ((i == 3)) {
-                r = global::GameCommon.Data.GoodsType.FriendPoint;
+                r = global::GameCommon.Data.GoodsType.RewardBag;
             }
             else if ((i == 4)) {
-                r = global::GameCommon.Data.GoodsType.SdGacha;
+                r = global::GameCommon.Data.GoodsType.SoulStone;
             }
             else if ((i == 11)) {
-                r = global::GameCommon.Data.GoodsType.Buddy;
+                r = global::GameCommon.Data.GoodsType.Stamina;
             }
             else if ((i == 12)) {
-                r = global::GameCommon.Data.GoodsType.Equipment;
+                r = global::GameCommon.Data.GoodsType.Gold;
             }
             else if ((i == 13)) {
-                r = global::GameCommon.Data.GoodsType.Asset;
+                r = global::GameCommon.Data.GoodsType.Ruby;
             }
             else if ((i == 14)) {
-                r = global::GameCommon.Data.GoodsType.GachaMedal;
+                r = global::GameCommon.Data.GoodsType.Fame;
             }
             else if ((i == 15)) {
-                r = global::GameCommon.Data.GoodsType.Drive;
+                r = global::GameCommon.Data.GoodsType.Medal;
             }
             else if ((i == 16)) {
-                r = global::GameCommon.Data.GoodsType.Honor;
+                r = global::GameCommon.Data.GoodsType.RaidStamina;
             }
             else if ((i == 17)) {
-                r = global::GameCommon.Data.GoodsType.Memory;
+                r = global::GameCommon.Data.GoodsType.EndlessStar;
             }
             else if ((i == 18)) {
-                r = global::GameCommon.Data.GoodsType.Voice;
+                r = global::GameCommon.Data.GoodsType.JackpotKey;
             }
             else if ((i == 21)) {
-                r = global::GameCommon.Data.GoodsType.Win;
+                r = global::GameCommon.Data.GoodsType.ShopProduct;
             }
             else if ((i == 22)) {
-                r = global::GameCommon.Data.GoodsType.Challenge;
+                r = global::GameCommon.Data.GoodsType.Gacha;
             }
             else if ((i == 23)) {
-                r = global::GameCommon.Data.GoodsType.Ev;
+                r = global::GameCommon.Data.GoodsType.CharacterPickTicket;
             }
             else if ((i == 24)) {
-                r = global::GameCommon.Data.GoodsType.SupportCharacter;
+                r = global::GameCommon.Data.GoodsType.QuickPlayTicket;
             }
             else if ((i == 31)) {
-                r = global::GameCommon.Data.GoodsType.ChallengeHighScore;
+                r = global::GameCommon.Data.GoodsType.NameTicket;
             }
             else {
                 // Numbers that have no branch, including gaps such as 5 or 19, are rejected here
@@ -146,13 +145,13 @@ namespace Extract.GameCommonSerializer {
         /// </summary>
         private static void Write(global::GameCommon.Data.DynDataId a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Data.DynDataId.DeckBuddyDiscDynDataId)) {
+            if ((a == global::GameCommon.Data.DynDataId.Game)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((a == global::GameCommon.Data.DynDataId.DeckBuddy)) {
+            else if ((a == global::GameCommon.Data.DynDataId.Festival)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((a == global::GameCommon.Data.DynDataId.SortieMission)) {
+            else if ((a == global::GameCommon.Data.DynDataId.ScheduledNotification)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
             }
             else {
@@ -167,13 +166,13 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Data.DynDataId r = default(global::GameCommon.Data.DynDataId);
             int i = b.ReadInt32();
             if ((i == 1)) {
-                r = global::GameCommon.Data.DynDataId.DeckBuddyDiscDynDataId;
+                r = global::GameCommon.Data.DynDataId.Game;
             }
             else if ((i == 2)) {
-                r = global::GameCommon.Data.DynDataId.DeckBuddy;
+                r = global::GameCommon.Data.DynDataId.Festival;
             }
             else if ((i == 11)) {
-                r = global::GameCommon.Data.DynDataId.SortieMission;
+                r = global::GameCommon.Data.DynDataId.ScheduledNotification;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Data.DynDataId), i);
@@ -182,33 +181,32 @@ namespace Extract.GameCommonSerializer {
         }
         
         /// <summary>
-        /// The wire numbers follow this listed order: S, A, B, C and D, then S5, S4 and S3. They do
-        /// not follow any ranking, so comparing wire numbers does not compare grades.
+        /// The wire numbers are the grade values, None (0) up to Sss (7).
         /// </summary>
         private static void Write(global::GameCommon.Model.UserStageGrade a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Model.UserStageGrade.S)) {
+            if ((a == global::GameCommon.Model.UserStageGrade.None)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.A)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.Cleared)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.B)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.C)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.C)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.B)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.D)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.A)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.S5)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.S)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.S4)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.Ss)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
             }
-            else if ((a == global::GameCommon.Model.UserStageGrade.S3)) {
+            else if ((a == global::GameCommon.Model.UserStageGrade.Sss)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
             }
             else {
@@ -223,28 +221,28 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Model.UserStageGrade r = default(global::GameCommon.Model.UserStageGrade);
             int i = b.ReadInt32();
             if ((i == 0)) {
-                r = global::GameCommon.Model.UserStageGrade.S;
+                r = global::GameCommon.Model.UserStageGrade.None;
             }
             else if ((i == 1)) {
-                r = global::GameCommon.Model.UserStageGrade.A;
+                r = global::GameCommon.Model.UserStageGrade.Cleared;
             }
             else if ((i == 2)) {
-                r = global::GameCommon.Model.UserStageGrade.B;
-            }
-            else if ((i == 3)) {
                 r = global::GameCommon.Model.UserStageGrade.C;
             }
+            else if ((i == 3)) {
+                r = global::GameCommon.Model.UserStageGrade.B;
+            }
             else if ((i == 4)) {
-                r = global::GameCommon.Model.UserStageGrade.D;
+                r = global::GameCommon.Model.UserStageGrade.A;
             }
             else if ((i == 5)) {
-                r = global::GameCommon.Model.UserStageGrade.S5;
+                r = global::GameCommon.Model.UserStageGrade.S;
             }
             else if ((i == 6)) {
-                r = global::GameCommon.Model.UserStageGrade.S4;
+                r = global::GameCommon.Model.UserStageGrade.Ss;
             }
             else if ((i == 7)) {
-                r = global::GameCommon.Model.UserStageGrade.S3;
+                r = global::GameCommon.Model.UserStageGrade.Sss;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Model.UserStageGrade), i);
@@ -258,22 +256,22 @@ namespace Extract.GameCommonSerializer {
         /// </summary>
         private static void Write(global::GameCommon.Data.EndlessGuildLeagueType a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Low)) {
+            if ((a == global::GameCommon.Data.EndlessGuildLeagueType.None)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
-            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Middle)) {
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.C)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.High)) {
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.B)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Rainbow)) {
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.A)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
-            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Open)) {
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.S)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             }
-            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.PartnerOpen)) {
+            else if ((a == global::GameCommon.Data.EndlessGuildLeagueType.Max)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
             }
             else {
@@ -285,22 +283,22 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Data.EndlessGuildLeagueType r = default(global::GameCommon.Data.EndlessGuildLeagueType);
             int i = b.ReadInt32();
             if ((i == 0)) {
-                r = global::GameCommon.Data.EndlessGuildLeagueType.Low;
+                r = global::GameCommon.Data.EndlessGuildLeagueType.None;
             }
             else if ((i == 1)) {
-                r = global::GameCommon.Data.EndlessGuildLeagueType.Middle;
+                r = global::GameCommon.Data.EndlessGuildLeagueType.C;
             }
             else if ((i == 2)) {
-                r = global::GameCommon.Data.EndlessGuildLeagueType.High;
+                r = global::GameCommon.Data.EndlessGuildLeagueType.B;
             }
             else if ((i == 3)) {
-                r = global::GameCommon.Data.EndlessGuildLeagueType.Rainbow;
+                r = global::GameCommon.Data.EndlessGuildLeagueType.A;
             }
             else if ((i == 4)) {
-                r = global::GameCommon.Data.EndlessGuildLeagueType.Open;
+                r = global::GameCommon.Data.EndlessGuildLeagueType.S;
             }
             else if ((i == 5)) {
-                r = global::GameCommon.Data.EndlessGuildLeagueType.PartnerOpen;
+                r = global::GameCommon.Data.EndlessGuildLeagueType.Max;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Data.EndlessGuildLeagueType), i);
@@ -321,7 +319,7 @@ namespace Extract.GameCommonSerializer {
                 // StartSubItem and EndSubItem bracket the nested message's length prefix and must
                 // always be called as a pair.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(writeValue2, b);
-                global::Extract.GameCommonSerializer.GameCommonSerializer.Write(writeValue2, b);
+                Write(writeValue2, b);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
@@ -346,7 +344,7 @@ namespace Extract.GameCommonSerializer {
                         // is merged into the same object.
                         global::GameCommon.Message.HallOfFameData cursor2 = v;
                         global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        global::GameCommon.Message.HallOfFameData item2 = global::Extract.GameCommonSerializer.GameCommonSerializer.Read(cursor2, b);
+                        global::GameCommon.Message.HallOfFameData item2 = Read(cursor2, b);
                         global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
                         // If the nested read gives null, the previous value is kept.
                         if ((item2 != null)) {
@@ -457,25 +455,25 @@ namespace Extract.GameCommonSerializer {
         /// </summary>
         private static void Write(global::GameCommon.Message.KickedReason a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Message.KickedReason.Mente)) {
+            if ((a == global::GameCommon.Message.KickedReason.DoubleLogin)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((a == global::GameCommon.Message.KickedReason.ShortVersion)) {
+            else if ((a == global::GameCommon.Message.KickedReason.ServiceStop)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((a == global::GameCommon.Message.KickedReason.SessionTimeout)) {
+            else if ((a == global::GameCommon.Message.KickedReason.ServerException)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
-            else if ((a == global::GameCommon.Message.KickedReason.DuplicateLogin)) {
+            else if ((a == global::GameCommon.Message.KickedReason.SerializeException)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             }
-            else if ((a == global::GameCommon.Message.KickedReason.Other)) {
+            else if ((a == global::GameCommon.Message.KickedReason.UserKick)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
             }
-            else if ((a == global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnStart)) {
+            else if ((a == global::GameCommon.Message.KickedReason.UserBan)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
             }
-            else if ((a == global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnEnd)) {
+            else if ((a == global::GameCommon.Message.KickedReason.CloseByTimeout)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
             }
             else {
@@ -487,25 +485,25 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Message.KickedReason r = default(global::GameCommon.Message.KickedReason);
             int i = b.ReadInt32();
             if ((i == 1)) {
-                r = global::GameCommon.Message.KickedReason.Mente;
+                r = global::GameCommon.Message.KickedReason.DoubleLogin;
             }
             else if ((i == 2)) {
-                r = global::GameCommon.Message.KickedReason.ShortVersion;
+                r = global::GameCommon.Message.KickedReason.ServiceStop;
             }
             else if ((i == 3)) {
-                r = global::GameCommon.Message.KickedReason.SessionTimeout;
+                r = global::GameCommon.Message.KickedReason.ServerException;
             }
             else if ((i == 4)) {
-                r = global::GameCommon.Message.KickedReason.DuplicateLogin;
+                r = global::GameCommon.Message.KickedReason.SerializeException;
             }
             else if ((i == 5)) {
-                r = global::GameCommon.Message.KickedReason.Other;
+                r = global::GameCommon.Message.KickedReason.UserKick;
             }
             else if ((i == 6)) {
-                r = global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnStart;
+                r = global::GameCommon.Message.KickedReason.UserBan;
             }
             else if ((i == 7)) {
-                r = global::GameCommon.Message.KickedReason.SnsMeInOtherDeviceTurnEnd;
+                r = global::GameCommon.Message.KickedReason.CloseByTimeout;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Message.KickedReason), i);
@@ -519,40 +517,40 @@ namespace Extract.GameCommonSerializer {
         /// </summary>
         private static void Write(global::GameCommon.Data.BadActionType a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Data.BadActionType.AbnormalViolations)) {
+            if ((a == global::GameCommon.Data.BadActionType.ObscuredTypeModified)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.AbuseGem)) {
+            else if ((a == global::GameCommon.Data.BadActionType.DllInjection)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.Faking)) {
+            else if ((a == global::GameCommon.Data.BadActionType.SpeedHackTypeA)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.InformalComment)) {
+            else if ((a == global::GameCommon.Data.BadActionType.SpeedHackTypeB)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.LoadAbnormality)) {
+            else if ((a == global::GameCommon.Data.BadActionType.XigncodeHackDetected)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.CheatByTool)) {
+            else if ((a == global::GameCommon.Data.BadActionType.XigncodeCookieError)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.ExploitedBug)) {
+            else if ((a == global::GameCommon.Data.BadActionType.XigncodeCookieMissed)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.NotifyToFriendAboutDisadvantage)) {
+            else if ((a == global::GameCommon.Data.BadActionType.AttackPowerModified)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.NotifyToMemberAboutDisadvantage)) {
+            else if ((a == global::GameCommon.Data.BadActionType.CoreHpModified)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.NotifyToOperatorLoginWorld)) {
+            else if ((a == global::GameCommon.Data.BadActionType.CoreTotalHpModified)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.NotifyToOperatorAbnormalRaid)) {
+            else if ((a == global::GameCommon.Data.BadActionType.CoreMaxHpModified)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
             }
-            else if ((a == global::GameCommon.Data.BadActionType.NotifyToOperatorValuableGoods)) {
+            else if ((a == global::GameCommon.Data.BadActionType.PlayTimeModified)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
             }
             else {
@@ -568,40 +566,40 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Data.BadActionType r = default(global::GameCommon.Data.BadActionType);
             int i = b.ReadInt32();
             if ((i == 11)) {
-                r = global::GameCommon.Data.BadActionType.AbnormalViolations;
+                r = global::GameCommon.Data.BadActionType.ObscuredTypeModified;
             }
             else if ((i == 21)) {
-                r = global::GameCommon.Data.BadActionType.AbuseGem;
+                r = global::GameCommon.Data.BadActionType.DllInjection;
             }
             else if ((i == 31)) {
-                r = global::GameCommon.Data.BadActionType.Faking;
+                r = global::GameCommon.Data.BadActionType.SpeedHackTypeA;
             }
             else if ((i == 32)) {
-                r = global::GameCommon.Data.BadActionType.InformalComment;
+                r = global::GameCommon.Data.BadActionType.SpeedHackTypeB;
             }
             else if ((i == 41)) {
-                r = global::GameCommon.Data.BadActionType.LoadAbnormality;
+                r = global::GameCommon.Data.BadActionType.XigncodeHackDetected;
             }
             else if ((i == 42)) {
-                r = global::GameCommon.Data.BadActionType.CheatByTool;
+                r = global::GameCommon.Data.BadActionType.XigncodeCookieError;
             }
             else if ((i == 43)) {
-                r = global::GameCommon.Data.BadActionType.ExploitedBug;
+                r = global::GameCommon.Data.BadActionType.XigncodeCookieMissed;
             }
             else if ((i == 102)) {
-                r = global::GameCommon.Data.BadActionType.NotifyToFriendAboutDisadvantage;
+                r = global::GameCommon.Data.BadActionType.AttackPowerModified;
             }
             else if ((i == 103)) {
-                r = global::GameCommon.Data.BadActionType.NotifyToMemberAboutDisadvantage;
+                r = global::GameCommon.Data.BadActionType.CoreHpModified;
             }
             else if ((i == 104)) {
-                r = global::GameCommon.Data.BadActionType.NotifyToOperatorLoginWorld;
+                r = global::GameCommon.Data.BadActionType.CoreTotalHpModified;
             }
             else if ((i == 105)) {
-                r = global::GameCommon.Data.BadActionType.NotifyToOperatorAbnormalRaid;
+                r = global::GameCommon.Data.BadActionType.CoreMaxHpModified;
             }
             else if ((i == 106)) {
-                r = global::GameCommon.Data.BadActionType.NotifyToOperatorValuableGoods;
+                r = global::GameCommon.Data.BadActionType.PlayTimeModified;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Data.BadActionType), i);
@@ -618,19 +616,19 @@ namespace Extract.GameCommonSerializer {
             if ((a == global::GameCommon.Model.FriendRequestType.None)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
-            else if ((a == global::GameCommon.Model.FriendRequestType.Received)) {
+            else if ((a == global::GameCommon.Model.FriendRequestType.GroupRequest)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, b);
             }
-            else if ((a == global::GameCommon.Model.FriendRequestType.RequestSent)) {
+            else if ((a == global::GameCommon.Model.FriendRequestType.GroupRequested)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
             }
-            else if ((a == global::GameCommon.Model.FriendRequestType.Accepted)) {
+            else if ((a == global::GameCommon.Model.FriendRequestType.GroupRequestAccepted)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
             }
-            else if ((a == global::GameCommon.Model.FriendRequestType.WaitingApproval)) {
+            else if ((a == global::GameCommon.Model.FriendRequestType.GroupRequestDenied)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
             }
-            else if ((a == global::GameCommon.Model.FriendRequestType.Blocked)) {
+            else if ((a == global::GameCommon.Model.FriendRequestType.DeleteGroup)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, b);
             }
             else {
@@ -640,7 +638,7 @@ namespace Extract.GameCommonSerializer {
         
         /// <summary>
         /// Must stay the exact inverse of the writer above, including 0 for None and 52 for
-        /// Blocked.
+        /// DeleteGroup.
         /// </summary>
         private static global::GameCommon.Model.FriendRequestType Read(global::GameCommon.Model.FriendRequestType a, global::ProtoBuf.ProtoReader b) {
             global::GameCommon.Model.FriendRequestType r = default(global::GameCommon.Model.FriendRequestType);
@@ -649,19 +647,19 @@ namespace Extract.GameCommonSerializer {
                 r = global::GameCommon.Model.FriendRequestType.None;
             }
             else if ((i == 20)) {
-                r = global::GameCommon.Model.FriendRequestType.Received;
+                r = global::GameCommon.Model.FriendRequestType.GroupRequest;
             }
             else if ((i == 21)) {
-                r = global::GameCommon.Model.FriendRequestType.RequestSent;
+                r = global::GameCommon.Model.FriendRequestType.GroupRequested;
             }
             else if ((i == 22)) {
-                r = global::GameCommon.Model.FriendRequestType.Accepted;
+                r = global::GameCommon.Model.FriendRequestType.GroupRequestAccepted;
             }
             else if ((i == 23)) {
-                r = global::GameCommon.Model.FriendRequestType.WaitingApproval;
+                r = global::GameCommon.Model.FriendRequestType.GroupRequestDenied;
             }
             else if ((i == 52)) {
-                r = global::GameCommon.Model.FriendRequestType.Blocked;
+                r = global::GameCommon.Model.FriendRequestType.DeleteGroup;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Model.FriendRequestType), i);
@@ -674,25 +672,25 @@ namespace Extract.GameCommonSerializer {
         /// </summary>
         private static void Write(global::GameCommon.Data.AuthType a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((a == global::GameCommon.Data.AuthType.Guest)) {
+            if ((a == global::GameCommon.Data.AuthType.Impersonation)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((a == global::GameCommon.Data.AuthType.Apple)) {
+            else if ((a == global::GameCommon.Data.AuthType.Bot)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((a == global::GameCommon.Data.AuthType.Google)) {
+            else if ((a == global::GameCommon.Data.AuthType.Simple)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
-            else if ((a == global::GameCommon.Data.AuthType.Account)) {
+            else if ((a == global::GameCommon.Data.AuthType.Guest)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             }
-            else if ((a == global::GameCommon.Data.AuthType.GoogleBackup)) {
+            else if ((a == global::GameCommon.Data.AuthType.Google)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
             }
             else if ((a == global::GameCommon.Data.AuthType.Facebook)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
             }
-            else if ((a == global::GameCommon.Data.AuthType.Twitter)) {
+            else if ((a == global::GameCommon.Data.AuthType.GameCenter)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
             }
             else {
@@ -704,25 +702,25 @@ namespace Extract.GameCommonSerializer {
             global::GameCommon.Data.AuthType r = default(global::GameCommon.Data.AuthType);
             int i = b.ReadInt32();
             if ((i == 1)) {
-                r = global::GameCommon.Data.AuthType.Guest;
+                r = global::GameCommon.Data.AuthType.Impersonation;
             }
             else if ((i == 2)) {
-                r = global::GameCommon.Data.AuthType.Apple;
+                r = global::GameCommon.Data.AuthType.Bot;
             }
             else if ((i == 3)) {
-                r = global::GameCommon.Data.AuthType.Google;
+                r = global::GameCommon.Data.AuthType.Simple;
             }
             else if ((i == 4)) {
-                r = global::GameCommon.Data.AuthType.Account;
+                r = global::GameCommon.Data.AuthType.Guest;
             }
             else if ((i == 5)) {
-                r = global::GameCommon.Data.AuthType.GoogleBackup;
+                r = global::GameCommon.Data.AuthType.Google;
             }
             else if ((i == 7)) {
                 r = global::GameCommon.Data.AuthType.Facebook;
             }
             else if ((i == 8)) {
-                r = global::GameCommon.Data.AuthType.Twitter;
+                r = global::GameCommon.Data.AuthType.GameCenter;
             }
             else {
                 b.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), i);
@@ -738,25 +736,25 @@ namespace Extract.GameCommonSerializer {
         private static void Write(global::System.Collections.Generic.KeyValuePair<global::GameCommon.Data.AuthType, string> a, global::ProtoBuf.ProtoWriter b) {
             global::GameCommon.Data.AuthType writeValue1 = a.Key;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            if ((writeValue1 == global::GameCommon.Data.AuthType.Guest)) {
+            if ((writeValue1 == global::GameCommon.Data.AuthType.Impersonation)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             }
-            else if ((writeValue1 == global::GameCommon.Data.AuthType.Apple)) {
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Bot)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             }
-            else if ((writeValue1 == global::GameCommon.Data.AuthType.Google)) {
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Simple)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
-            else if ((writeValue1 == global::GameCommon.Data.AuthType.Account)) {
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Guest)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             }
-            else if ((writeValue1 == global::GameCommon.Data.AuthType.GoogleBackup)) {
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.Google)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
             }
             else if ((writeValue1 == global::GameCommon.Data.AuthType.Facebook)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
             }
-            else if ((writeValue1 == global::GameCommon.Data.AuthType.Twitter)) {
+            else if ((writeValue1 == global::GameCommon.Data.AuthType.GameCenter)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
             }
             else {
@@ -771,4 +769,3 @@ namespace Extract.GameCommonSerializer {
             }
         }
     }
-}

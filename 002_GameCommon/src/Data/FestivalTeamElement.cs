@@ -1,0 +1,6 @@
+namespace GameCommon.Data
+{
+	public class FestivalTeamElement : Festival
+	{
+	}
+}

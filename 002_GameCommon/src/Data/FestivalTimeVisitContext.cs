@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Linq;
+using GameCommon.Model;
+
+namespace GameCommon.Data
+{
+	public class FestivalTimeVisitContext
+	{
+		readonly Dictionary<string, FestivalTimeVisit> _festivals;
+
+		public FestivalTimeVisitContext(IEnumerable<FestivalTimeVisit> festivals = null)
+		{
+			var tmp = festivals != null ? festivals.ToList() : null;
+			_festivals = CountryExtension.GetCountryFestivalTable(tmp);
+		}
+
+		public FestivalTimeVisit GetFestival(TrackableUserContext uc)
+		{
+			var key = CountryExtension.GetCountryKey(_festivals, uc);
+			return _festivals[key];
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Linq;
+using GameCommon.Model;
+
+namespace GameCommon.Data
+{
+	public class FestivalUserSupportContext
+	{
+		readonly Dictionary<string, FestivalUserSupport> _festivals;
+
+		public FestivalUserSupportContext(IEnumerable<FestivalUserSupport> festivals = null)
+		{
+			var tmp = festivals != null ? festivals.ToList() : null;
+			_festivals = CountryExtension.GetCountryFestivalTable(tmp);
+		}
+
+		public FestivalUserSupport GetFestival(TrackableUserContext uc)
+		{
+			var key = CountryExtension.GetCountryKey(_festivals, uc);
+			return _festivals[key];
+		}
+	}
+}
