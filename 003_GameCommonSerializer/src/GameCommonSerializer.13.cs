@@ -7,6 +7,9 @@ using GameCommon.Model;
 using TrackableData;
 using TrackableData.Protobuf;
 
+// Write/Read for the keys the other pieces lack, made from each type's [ProtoMember] attributes in
+// protobuf-net 2.4.4's own layout: zero/null omitted (DateTime always written), enums as their value,
+// dictionaries as KeyValuePair entries that omit default keys and values unless the key is an enum.
 public sealed partial class GameCommonSerializer : TypeModel
 {
 	static void CheckType<T>(T v) { if (v.GetType() != typeof(T)) TypeModel.ThrowUnexpectedSubtype(typeof(T), v.GetType()); }
