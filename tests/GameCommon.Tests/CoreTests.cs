@@ -1,10 +1,9 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Core.Message;
 using Core.Utility;
-using ProtoBuf;
-using ProtoBuf.Meta;
+using GameCommon.Data;
+using GameCommon.Message;
 using TypeAlias;
 using Xunit;
 
@@ -12,19 +11,13 @@ using Xunit;
 
 namespace GameCommon.Tests
 {
-    [ProtoContract, TypeAlias]
-    public class TestMessage : MessageBase
-    {
-        [ProtoMember(1)] public int Value;
-        [ProtoMember(2)] public string Text;
-    }
-
     public class CoreTests
     {
-        static PacketSerializer NewSerializer()
+        // 별칭이 겹치면 TypeAliasTable 생성자가 던진다
+        internal static PacketSerializer NewSerializer()
         {
-            var table = new TypeAliasTable(new[] { Assembly.GetExecutingAssembly() }, PacketSerializerBase.Data.AutoAliasResolver);
-            return new PacketSerializer(new PacketSerializerBase.Data(new ProtoBufMessageSerializer(RuntimeTypeModel.Create()), table));
+            var table = new TypeAliasTable(new[] { typeof(PcFirst).Assembly }, PacketSerializerBase.Data.AutoAliasResolver);
+            return new PacketSerializer(new PacketSerializerBase.Data(new ProtoBufMessageSerializer(new GameCommonSerializer()), table));
         }
 
         static MemoryStream Write(PacketSerializer serializer, params Packet[] packets)
@@ -51,24 +44,25 @@ namespace GameCommon.Tests
             reader.SetDeserializeWrapKey(7);
             var stream = Write(writer,
                 new Packet { Type = PacketType.Simple },
-                new Packet { Type = PacketType.Request, RequestId = 300, Message = new TestMessage { Value = 5, Text = "hi" } },
-                new Packet { Type = PacketType.Reply, RequestId = 300, ReplyCode = -2, Message = new TestMessage { Value = 6 },
-                             AdditionalMessages = new MessageBase[] { new TestMessage { Text = "a" }, new TestMessage { Value = -1 } } });
+                new Packet { Type = PacketType.Request, RequestId = 300, Message = new PqDevSendPost { Uid = 5, Goods = Goods.Gold(10), Comment = "hi" } },
+                new Packet { Type = PacketType.Reply, RequestId = 300, ReplyCode = -2, Message = new PcFirst { WrapKey1 = 6 },
+                             AdditionalMessages = new MessageBase[] { new PcKickClient { Reason = KickedReason.UserBan }, new PqQueryConnectPointData() } });
 
             var simple = (Packet)reader.Deserialize(stream);
             Assert.Equal(PacketType.Simple, simple.Type);
             Assert.Null(simple.Message);
             var request = (Packet)reader.Deserialize(stream);
             Assert.Equal(300, request.RequestId);
-            Assert.Equal("hi", ((TestMessage)request.Message).Text);
+            Assert.Equal("hi", ((PqDevSendPost)request.Message).Comment);
+            Assert.Equal(Goods.Gold(10), ((PqDevSendPost)request.Message).Goods);
             int length = reader.PeekLength(stream);
             Assert.Equal(stream.Length - stream.Position, length);
             var reply = (Packet)reader.Deserialize(stream);
             Assert.Equal(PacketType.Reply, reply.Type);
             Assert.Equal(-2, reply.ReplyCode);
-            Assert.Equal(6, ((TestMessage)reply.Message).Value);
-            Assert.Equal("a", ((TestMessage)reply.AdditionalMessages[0]).Text);
-            Assert.Equal(-1, ((TestMessage)reply.AdditionalMessages[1]).Value);
+            Assert.Equal(6, ((PcFirst)reply.Message).WrapKey1);
+            Assert.Equal(KickedReason.UserBan, ((PcKickClient)reply.AdditionalMessages[0]).Reason);
+            Assert.IsType<PqQueryConnectPointData>(reply.AdditionalMessages[1]);
         }
 
         [Fact]
@@ -94,9 +88,9 @@ namespace GameCommon.Tests
         [Fact]
         public void TamperedOrTruncatedPacketIsRejected()
         {
-            var packet = new Packet { Type = PacketType.Request, RequestId = 1, Message = new TestMessage { Value = 42 } };
+            var packet = new Packet { Type = PacketType.Request, RequestId = 1, Message = new PcFirst { WrapKey2 = 42 } };
             var bytes = Write(NewSerializer(), packet).ToArray();
-            Assert.Equal(42, ((TestMessage)((Packet)NewSerializer().Deserialize(Open(bytes, bytes.Length))).Message).Value);
+            Assert.Equal(42, ((PcFirst)((Packet)NewSerializer().Deserialize(Open(bytes, bytes.Length))).Message).WrapKey2);
 
             var tampered = Open(bytes, bytes.Length);
             tampered.GetBuffer()[10] ^= 0x20;
@@ -152,8 +146,8 @@ namespace GameCommon.Tests
         public void AliasResolverUsesDjb2AndAvoidsReservedRange()
         {
             Assert.Equal(177670u, Djb2Hash.GetHash("a"));
-            int alias = PacketSerializerBase.Data.AutoAliasResolver(typeof(TestMessage));
-            Assert.Equal((int)Djb2Hash.GetHash(typeof(TestMessage).FullName) & 0x1FFFFF, alias);
+            int alias = PacketSerializerBase.Data.AutoAliasResolver(typeof(PqDevSendPost));
+            Assert.Equal((int)Djb2Hash.GetHash(typeof(PqDevSendPost).FullName) & 0x1FFFFF, alias);
             Assert.True(alias >= 128);
         }
 
