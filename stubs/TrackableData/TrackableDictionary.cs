@@ -149,7 +149,8 @@ namespace TrackableData
 
         public void ApplyTo(IDictionary<TKey, TValue> trackable)
         {
-            foreach (var c in ChangeMap)
+            // a copy: the dictionary may report to this same tracker
+            foreach (var c in ChangeMap.ToList())
             {
                 if (c.Value.Operation == TrackableDictionaryOperation.Remove)
                     trackable.Remove(c.Key);
@@ -176,7 +177,8 @@ namespace TrackableData
 
         public void RollbackTo(IDictionary<TKey, TValue> trackable)
         {
-            foreach (var c in ChangeMap)
+            // a copy: the dictionary may report to this same tracker
+            foreach (var c in ChangeMap.ToList())
             {
                 if (c.Value.Operation == TrackableDictionaryOperation.Add)
                     trackable.Remove(c.Key);
