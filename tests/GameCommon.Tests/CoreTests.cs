@@ -20,11 +20,13 @@ namespace GameCommon.Tests
             return new PacketSerializer(new PacketSerializerBase.Data(new ProtoBufMessageSerializer(new GameCommonSerializer()), table));
         }
 
+        // 배열의 16 번째 바이트에서 시작하는 창에 쓴다: 스트림 위치와 배열 위치가 다르다
         static MemoryStream Write(PacketSerializer serializer, params Packet[] packets)
         {
-            var stream = new MemoryStream();
+            var stream = new MemoryStream(new byte[4096], 16, 4000, true, true);
             foreach (var packet in packets)
                 serializer.Serialize(stream, packet);
+            stream.SetLength(stream.Position);
             stream.Position = 0;
             return stream;
         }
@@ -101,6 +103,7 @@ namespace GameCommon.Tests
             Assert.True(NewSerializer().PeekLength(truncated) > truncated.Length);
             Assert.Throws<IOException>(() => NewSerializer().Deserialize(truncated));
             Assert.Equal(0, NewSerializer().PeekLength(new MemoryStream(new byte[3])));
+            Assert.Throws<NotSupportedException>(() => NewSerializer().Deserialize(new MemoryStream(bytes)));
         }
 
         [Theory]
@@ -161,6 +164,9 @@ namespace GameCommon.Tests
                 var origin = DateTime.UtcNow;
                 Clock.Apply(new Clock.SyncData { SystemUtcNow = origin, ShiftOffset = TimeSpan.FromDays(1), Scale = 2, ScaleOrigin = origin });
                 Assert.InRange((Clock.ServiceNow - origin.AddDays(2)).TotalSeconds, -5, 5);
+                // Kind 가 Local 인 기점도 UTC 로 보고 시간대로 바꾼다
+                Clock.Apply(new Clock.SyncData { SystemUtcNow = origin, Scale = 2, ScaleOrigin = DateTime.SpecifyKind(origin.AddHours(-1), DateTimeKind.Local), ServiceTimeZoneId = "Asia/Seoul" });
+                Assert.InRange((Clock.ServiceNow - origin.AddHours(10)).TotalSeconds, -5, 5);
             }
             finally
             {

@@ -96,26 +96,33 @@ namespace GameCommon.Tests
             };
         }
 
-        [Fact]
-        public void MessagesOfEachShapeRoundTrip()
+        static readonly PcFirst First = new PcFirst
         {
-            var sync = new Clock.SyncData
+            WrapKey1 = 11, WrapKey2 = -1, AppCode = 3, CountryCode = 82, RequiredAppVersionMin = 100, RequiredAppVersionMax = 200,
+            ClockSyncData = new Clock.SyncData
             {
                 SystemUtcNow = Time, ShiftOffset = TimeSpan.FromMinutes(-90), Scale = 3, ScaleOrigin = Time.AddHours(-1),
                 ServiceTimeZoneId = "Asia/Seoul", ServiceTimeBaseUtcOffset = TimeSpan.FromHours(9),
-            };
-            var first = new PcFirst { WrapKey1 = 11, WrapKey2 = -1, ClockSyncData = sync, AppCode = 3, CountryCode = 82, RequiredAppVersionMin = 100, RequiredAppVersionMax = 200 };
-            foreach (var value in Samples().Append(first))
+            },
+        };
+
+        [Fact]
+        public void MessagesOfEachShapeRoundTrip()
+        {
+            foreach (var value in Samples().Append(First))
                 Assert.Equal(Dump(value), Dump(Read(Serializer, Bytes(value), value.GetType())));
-            Assert.Equal(DateTimeKind.Unspecified, ((PcFirst)Read(Serializer, Bytes(first), typeof(PcFirst))).ClockSyncData.SystemUtcNow.Kind);
+            Assert.Equal(DateTimeKind.Unspecified, ((PcFirst)Read(Serializer, Bytes(First), typeof(PcFirst))).ClockSyncData.SystemUtcNow.Kind);
         }
 
         [Fact]
         public void PrecompiledBytesDecodeEqualUnderRuntimeModel()
         {
             var runtime = new ProtoBufMessageSerializer(RuntimeTypeModel.Create());
-            foreach (var value in Samples())
+            foreach (var value in Samples().Append(First))
                 Assert.Equal(Dump(value), Dump(Read(runtime, Bytes(value), value.GetType())));
+            var stream = new MemoryStream();
+            runtime.Serialize(stream, First);
+            Assert.Equal(Bytes(First), stream.ToArray());
         }
 
         // 와이어 번호는 enum 값 그대로다: 정밀 모델이 쓴 값을 런타임 모델도 같은 값으로 읽는다

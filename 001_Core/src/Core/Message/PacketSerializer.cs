@@ -13,9 +13,13 @@ namespace Core.Message
 
         protected override void GetBuffers(Stream stream, int pos, int length, out ArraySegment<byte> segment0, out ArraySegment<byte> segment1)
         {
-            var buffer = ((MemoryStream)stream).GetBuffer();
-            segment0 = new ArraySegment<byte>(buffer, pos, length);
-            segment1 = new ArraySegment<byte>(buffer, pos + length, 0);
+            // pos 는 스트림 위치이므로 스트림이 배열에서 시작하는 위치를 더한다
+            var memory = stream as MemoryStream;
+            ArraySegment<byte> buffer;
+            if (memory == null || !memory.TryGetBuffer(out buffer))
+                throw new NotSupportedException("PacketSerializer needs a MemoryStream whose buffer is exposable");
+            segment0 = new ArraySegment<byte>(buffer.Array, buffer.Offset + pos, length);
+            segment1 = new ArraySegment<byte>(buffer.Array, buffer.Offset + pos + length, 0);
         }
     }
 }
