@@ -165,7 +165,7 @@ namespace GameCommon.Tests
                 Clock.Apply(new Clock.SyncData { SystemUtcNow = origin, ShiftOffset = TimeSpan.FromDays(1), Scale = 2, ScaleOrigin = origin });
                 Assert.InRange((Clock.ServiceNow - origin.AddDays(2)).TotalSeconds, -5, 5);
                 // Kind 가 Local 인 기점도 UTC 로 보고 시간대로 바꾼다
-                Clock.Apply(new Clock.SyncData { SystemUtcNow = origin, Scale = 2, ScaleOrigin = DateTime.SpecifyKind(origin.AddHours(-1), DateTimeKind.Local), ServiceTimeZoneId = "Asia/Seoul" });
+                Clock.Apply(new Clock.SyncData { SystemUtcNow = origin, Scale = 2, ScaleOrigin = DateTime.SpecifyKind(origin.AddHours(-1), DateTimeKind.Local), ServiceTimeZoneId = "Asia/Seoul", ServiceTimeBaseUtcOffset = TimeSpan.FromHours(9) });
                 Assert.InRange((Clock.ServiceNow - origin.AddHours(10)).TotalSeconds, -5, 5);
             }
             finally
