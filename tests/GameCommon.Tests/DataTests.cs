@@ -322,6 +322,7 @@ namespace GameCommon.Tests
             Assert.Equal("Summer Event", Stage.Table[204101].GetFullName());
             Assert.Equal("Gold Mine-Gold 1", Stage.Table[203101].GetFullName());
             Assert.Equal(TimeSpan.FromSeconds(120), Stage.Table[200101].GetRequiredPlayTime(UserStageGrade.A));
+            Assert.Null(Stage.Table[200101].GetRequiredPlayTime(UserStageGrade.C));
             Assert.True(Stage.ClearFirstRegion(200103));
             Assert.False(Stage.ClearFirstRegion(200102));
         }
@@ -545,6 +546,7 @@ namespace GameCommon.Tests
             Assert.ThrowsAny<Exception>(() => Read<RewardItem>("[\"G:100\",0.25,1]"));
 
             Assert.Equal("[10920011,2]", Write(new CharacterAndCount { Id = 10920011, Count = 2 }));
+            Assert.Equal("[\"Evil\",\"Evil10\"]", Write(new[] { CharacterTag.Evil, CharacterTag.Evil10 }));
             var material = Read<CharacterAndCount>("[10920011]");
             Assert.Equal(new[] { 10920011, 0 }, new[] { material.Id, material.Count });
 

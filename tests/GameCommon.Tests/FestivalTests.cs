@@ -91,6 +91,16 @@ namespace GameCommon.Tests
         }
 
         [Theory]
+        [InlineData("'CustomVisit', 'DailyRewards': [ { 'Rewards': ['C:10099999'], 'ConvertToUserElement': true } ]", "Rewards")]
+        [InlineData("'RegionOpen', 'RegionIds': []", "RegionIds")]
+        [InlineData("'RegionOpen'", "RegionIds")]
+        public void ValidationReportsUnknownCharactersAndMissingRegions(string typeAndFields, string property)
+        {
+            var festival = Festival.Load(JObject.Parse("{ 'Id': 8, 'Name': 'Check', 'StartTime': '2020-01-01T00:00:00', 'EndTime': '2099-12-31T00:00:00', 'Type': " + typeAndFields + " }"));
+            Assert.Equal(new[] { property }, festival.Validate().Single().PropertyNames);
+        }
+
+        [Theory]
         [InlineData("KR", 5)]
         [InlineData("JP", 3)]
         [InlineData("US", 3)]
@@ -115,6 +125,7 @@ namespace GameCommon.Tests
             Assert.False(summer.HasEvent(uc));
             Assert.Equal(4, FestivalManager.Instance.EventRegionOpenContext.GetFestivalRegion(uc, 204100).Id);
             Assert.Null(FestivalManager.Instance.EventRegionOpenContext.GetFestivalRegion(uc, 203100));
+            Assert.Empty(new FestivalEventRegionOpenContext().GetFestivalRegions(204100));
 
             var list = JArray.Parse(TestData.Read("Festival"));
             list[3]["EndTime"] = "2021-01-01T00:00:00";

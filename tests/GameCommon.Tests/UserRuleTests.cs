@@ -4,6 +4,7 @@ using System.Linq;
 using Core.Utility;
 using GameCommon.Data;
 using GameCommon.Model;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GameCommon.Tests
@@ -245,6 +246,9 @@ namespace GameCommon.Tests
 
             uc.User.RubyCash = 650;
             Assert.Equal(2, uc.GetRemainingRubyGachaCount());
+            FestivalManager.Instance.SetData(JArray.Parse("[{ 'Id': 6, 'Name': 'Free', 'Type': 'ShopProduct', 'StartTime': '2020-01-01T00:00:00', 'EndTime': '2099-12-31T00:00:00', 'Countries': ['Etc'], 'FestivalType': 'DailyFreeCount', 'ProductId': 300301, 'DailyFreeCount': 1 }]"));
+            Assert.Equal(0, uc.GetProductPrice(Product(300301)));
+            Assert.Equal(int.MaxValue, uc.GetRemainingRubyGachaCount());
         }
 
         [Fact]

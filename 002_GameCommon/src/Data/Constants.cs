@@ -156,7 +156,7 @@ namespace GameCommon.Data {
         //악당
         Evil = 260,
         /// <summary>
-        /// Counting up from 260 gives Evil1 as 261 through Evil9 as 269.
+        /// Counting up from 260 gives Evil1 as 261 through Evil10 as 270.
         /// </summary>
         Evil1,
         Evil2,
@@ -167,7 +167,7 @@ namespace GameCommon.Data {
         Evil7,
         Evil8,
         Evil9,
-        Evil10 = 260,
+        Evil10,
 
         //종족
         Human = 300,

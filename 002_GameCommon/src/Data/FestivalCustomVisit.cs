@@ -26,8 +26,13 @@ namespace GameCommon.Data
 						if (good.Type != GoodsType.Character)
 							continue;
 
-						// The result of TryGet is used without a null check.
+						// A character id missing from the table is reported, not converted.
 						var character = Character.Table.TryGet(good.Value);
+						if (character == null)
+						{
+							yield return new ValidationResult { ErrorMessage = string.Format("존재하지 않는 캐릭터[{0}]입니다.", good.Value), PropertyNames = new[] { "Rewards" } };
+							continue;
+						}
 						// Conversion needs a character form for each of Fire, Water and Wood; one
 						// missing form reports the character.
 						if (character.GetElementConvertedCharacter(CharacterElement.Fire) == null ||

@@ -18,8 +18,8 @@ namespace GameCommon.Data
         
         public FestivalEventRegionOpenContext(IEnumerable<FestivalEventRegionOpen> festivals = null)
         {
-            // A null input is passed on as null, so GetFestivalRegions then works on a null list.
-            var festival_list = festivals != null ? festivals.ToList() : null;
+            // A null input gives an empty list, so the queries below find no festival.
+            var festival_list = festivals != null ? festivals.ToList() : new List<FestivalEventRegionOpen>();
             _festivals = festival_list;
             
             _regions = CountryExtension.GetCountryFestivalsTable(festival_list, f => f.RegionId);

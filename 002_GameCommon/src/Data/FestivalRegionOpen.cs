@@ -38,15 +38,15 @@ namespace GameCommon.Data
         .ToArray();
       // A complete experience, evolution or gold group is valid as it is, and the checks below are
       // skipped.
-      if (this.RegionIds.SequenceEqual(sortedExp)
+      if (this.RegionIds != null && this.RegionIds.Length > 0 && (this.RegionIds.SequenceEqual(sortedExp)
         || this.RegionIds.SequenceEqual(sortedEvo)
-        || this.RegionIds.SequenceEqual(sortedGold))
+        || this.RegionIds.SequenceEqual(sortedGold)))
       {
         yield break;
       }
 
-      // Any list of several ids that is not exactly one whole group is rejected.
-      if (this.RegionIds.Length > 1)
+      // An unset or empty list, or several ids that are not exactly one whole group, is rejected.
+      if (this.RegionIds == null || this.RegionIds.Length != 1)
       {
         yield return new ValidationResult
         {

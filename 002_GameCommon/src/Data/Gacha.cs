@@ -41,7 +41,7 @@ namespace GameCommon.Data
 
 		public void OnValidate(Action<string> errorCallback, Func<Type, int, object> dataLookup)
 		{
-			if (GradeProbs == null || GradeProbs.Length == 0)
+			if (GradeProbs == null || GradeProbs.Length < 3)
 				errorCallback($"Gacha[{Id}] has invalid GradeInitials");
 		}
 

@@ -261,7 +261,7 @@ namespace GameCommon.Data
 		public void OnValidate(Action<string> errorCallback, Func<Type, int, object> dataLookup)
 		{
 			// Maps each SuperiorRegionId to the Normal region that names it. A duplicate is
-			// reported before Add, and Add then throws on it.
+			// reported and the first region keeps the id.
 			var superiorRegionIdRemap = new Dictionary<int, int>();
 			foreach (var region in Values)
 			{
@@ -275,8 +275,8 @@ namespace GameCommon.Data
 						errorCallback(string.Format("Region[{0}] and region[{1}] have same SuperiorRegionId({2})",
 							superiorRegionIdRemap[region.SuperiorRegionId], region.Id, region.SuperiorRegionId));
 					}
-
-					superiorRegionIdRemap.Add(region.SuperiorRegionId, region.Id);
+					else
+						superiorRegionIdRemap.Add(region.SuperiorRegionId, region.Id);
 				}
 			}
 

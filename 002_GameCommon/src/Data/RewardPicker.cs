@@ -6,12 +6,14 @@ namespace GameCommon.Data
 
 	public static class RewardPicker
 	{
+		// One generator for every pick: generators created close together can share a clock seed
+		// and repeat the same values. Random is not thread-safe, so each draw takes the lock.
+		private static readonly Random s_random = new Random();
+
 		public static Goods? Pick(IList<RewardItem> rewards, bool pickAnyway = false)
 		{
-			// A new Random on each call is seeded from the clock, so calls made close together can
-			// return the same value.
-			var r = new Random();
-			return Pick(rewards, (float)r.NextDouble(), pickAnyway);
+			lock (s_random)
+				return Pick(rewards, (float)s_random.NextDouble(), pickAnyway);
 		}
 
 		public static Goods? Pick(IList<RewardItem> rewards, float d, bool pickAnyway = false)
@@ -25,8 +27,8 @@ namespace GameCommon.Data
 
 		public static int PickIndex(IList<RewardItem> rewards, bool pickAnyway = false)
 		{
-			var r = new Random();
-			return PickIndex(rewards, (float)r.NextDouble(), pickAnyway);
+			lock (s_random)
+				return PickIndex(rewards, (float)s_random.NextDouble(), pickAnyway);
 		}
 
 		/// <summary>
@@ -50,8 +52,8 @@ namespace GameCommon.Data
 
 		public static int Pick(IEnumerable<float> probs)
 		{
-			var r = new Random();
-			return Pick(probs, (float)r.NextDouble());
+			lock (s_random)
+				return Pick(probs, (float)s_random.NextDouble());
 		}
 
 		public static int Pick(IEnumerable<float> probs, float d)

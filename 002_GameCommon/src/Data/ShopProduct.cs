@@ -236,9 +236,9 @@ namespace GameCommon.Data
             // Cool-time and service-day limits are tracked per PurchaseId, so they need a nonzero
             // one.
             if (PurchaseCoolTimeDays > 0 && PurchaseId == 0)
-                errorCallback(string.Format("PurchaseCoolTimeDays needs PurchaseId({0})", ReferenceId));
+                errorCallback(string.Format("ShopProduct[{0}] PurchaseCoolTimeDays needs PurchaseId", Id));
             if (PurchaseServiceDays > 0 && PurchaseId == 0)
-                errorCallback(string.Format("PurchaseServiceDays needs PurchaseId({0})", ReferenceId));
+                errorCallback(string.Format("ShopProduct[{0}] PurchaseServiceDays needs PurchaseId", Id));
         }
 	}
 

@@ -50,6 +50,7 @@ namespace GameCommon.Data
 					{
 						rewardStages = rewardStages ?? new List<Stage>();
 						rewardStages.Add(stage);
+						break;
 					}
 				}
 			}

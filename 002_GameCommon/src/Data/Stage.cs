@@ -407,11 +407,11 @@ namespace GameCommon.Data
 			if (GradeTimeLimit == null)
 				return null;
 
-			// Reverse of GetGrade: grade g maps back to index Length - g + 2. Grades that give an
-			// index past the end are not guarded here.
+			// Reverse of GetGrade: grade g maps back to index Length - g + 2. Grades outside the
+			// limits (C and below, or above the best) need no play time.
 			var i = GradeTimeLimit.Length - (int)grade + 2;
 
-			if (i < 0)
+			if (i < 0 || i >= GradeTimeLimit.Length)
 				return null;
 
 			return new TimeSpan(0, 0, 0, GradeTimeLimit[i]);

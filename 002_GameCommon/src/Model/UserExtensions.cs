@@ -709,19 +709,24 @@ namespace GameCommon.Model
 
         public static int GetRemainingRubyGachaCount(this TrackableUserContext uc)
         {
-            // These divide by the current price, so a free price of 0 throws a divide-by-zero
-            // exception.
-            return uc.User.GetRuby() / uc.GetProductPrice(ShopProduct.Table[300301]);
+            return GetRemainingCount(uc.User.GetRuby(), uc.GetProductPrice(ShopProduct.Table[300301]));
         }
 
         public static int GetRemainingFameGachaCount(this TrackableUserContext uc)
         {
-            return uc.User.Fame / uc.GetProductPrice(ShopProduct.Table[300303]);
+            return GetRemainingCount(uc.User.Fame, uc.GetProductPrice(ShopProduct.Table[300303]));
         }
 
         public static int GetRemainingMedalGachaCount(this TrackableUserContext uc)
         {
-            return uc.User.Medal / uc.GetProductPrice(ShopProduct.Table[300325]);
+            return GetRemainingCount(uc.User.Medal, uc.GetProductPrice(ShopProduct.Table[300325]));
+        }
+
+        // The balance divided by the current price; while the price is 0 (free) the balance sets
+        // no limit, so the count is int.MaxValue.
+        private static int GetRemainingCount(int balance, int price)
+        {
+            return price > 0 ? balance / price : int.MaxValue;
         }
 
         public static ResultCode CheckProductQuota(this TrackableUserContext uc, ShopProduct product)
