@@ -24,7 +24,7 @@ namespace Core.Message
                 TypeTable = typeTable;
             }
 
-            public static Int32 AutoAliasResolver(System.Type t)
+            public static int AutoAliasResolver(Type t)
             {
                 var hash = (int) Djb2Hash.GetHash(t.FullName) & 0x1FFFFF;
                 // 예약 번호(0~127)을 제외하고 정수 연산이 확실히 오버플로우하지 않도록, 작은 수의 곱 연산(< 1<<15)만 허용 
@@ -225,7 +225,7 @@ namespace Core.Message
             byte[] buf = new byte[sizeof(int)];
             stream.Read(buf, 0, sizeof(int));
             stream.Seek(-sizeof(int), SeekOrigin.Current);
-            return BitConverter.ToInt32(buf, 0) + 4;
+            return BitConverter.ToInt32(buf, 0) + sizeof(int);
         }
 
         // 스트림에서 데이터를 읽어 object 형태로 리턴한다. 
@@ -318,8 +318,8 @@ namespace Core.Message
 
             long endPosition = stream.Position;
             int deserializedLength = (int)(endPosition - startPosition);
-            if (packetLength + 4 != deserializedLength)
-                throw new Exception("Mismatched length: " + (packetLength + 4) + " " + deserializedLength);
+            if (packetLength + sizeof(int) != deserializedLength)
+                throw new Exception("Mismatched length: " + (packetLength + sizeof(int)) + " " + deserializedLength);
 
             return packet;
         }
