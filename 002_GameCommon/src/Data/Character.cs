@@ -250,7 +250,7 @@ namespace GameCommon.Data
             if(pred != null && pred.EvolutionTarget == this)
                 _evolutionSource = pred;
             
-            List<Stage> temp = null;
+            List<Stage> rewardStages = null;
             foreach (Stage stage in Stage.Table.Values)
             {
                 if (stage.Rewards == null)
@@ -271,16 +271,16 @@ namespace GameCommon.Data
 
                     if (item.Goods.Value == Id)
                     {
-                        if (temp == null)
-                            temp = new List<Stage>();
+                        if (rewardStages == null)
+                            rewardStages = new List<Stage>();
 
-                        temp.Add(stage);
+                        rewardStages.Add(stage);
                     }
                 }
             }
 
             // Stays null, not empty, when no stage rewards this character.
-            _rewardStages = temp != null ? temp.ToArray() : null;
+            _rewardStages = rewardStages != null ? rewardStages.ToArray() : null;
             _auxiliariesReady = true;
         }
 

@@ -36,8 +36,8 @@ namespace GameCommon.Data
                 {
                     // Lists each duplicated id once, however often it repeats.
                     var strings = PickList.GroupBy(i => i).Where(g => g.Count() > 1).Select(g => g.Key.ToString()).ToArray();
-                    var s = string.Join(", ", strings);
-                    errorCallback($"CharacterPickTicket[{Id}] has duplicate member {s}");
+                    var duplicates = string.Join(", ", strings);
+                    errorCallback($"CharacterPickTicket[{Id}] has duplicate member {duplicates}");
                 }
             }            
         }

@@ -35,11 +35,11 @@ namespace GameCommon.Data
             var table = new Dictionary<string, T>();
             if (festivals != null)
             {
-                var festivals2 = (conditionFunc != null) ? festivals.Where(conditionFunc).ToList() : festivals;
+                var filtered = (conditionFunc != null) ? festivals.Where(conditionFunc).ToList() : festivals;
                 // List order decides which festival wins when several are open for the same
                 // country.
                 foreach (var country in CountrySetting.CountriesWithEtc)
-                    table[country] = festivals2.FirstOrDefault(f => f.IsCountryOpen(country));
+                    table[country] = filtered.FirstOrDefault(f => f.IsCountryOpen(country));
             }
             else
             {
@@ -58,9 +58,9 @@ namespace GameCommon.Data
             var table = new Dictionary<string, T[]>();
             if (festivals != null)
             {
-                var festivals2 = (conditionFunc != null) ? festivals.Where(conditionFunc).ToList() : festivals;
+                var filtered = (conditionFunc != null) ? festivals.Where(conditionFunc).ToList() : festivals;
                 foreach (var country in CountrySetting.CountriesWithEtc)
-                    table[country] = festivals2.Where(f => f.IsCountryOpen(country)).ToArray();
+                    table[country] = filtered.Where(f => f.IsCountryOpen(country)).ToArray();
             }
             else
             {
@@ -78,11 +78,11 @@ namespace GameCommon.Data
             var table = new Dictionary<string, Dictionary<T, T2>>();
             if (festivals != null)
             {
-                var festivals2 = (conditionFunc != null) ? festivals.Where(conditionFunc).ToList() : festivals;
+                var filtered = (conditionFunc != null) ? festivals.Where(conditionFunc).ToList() : festivals;
                 foreach (var country in CountrySetting.CountriesWithEtc)
                 {
                     var dict = new Dictionary<T, T2>();
-                    foreach (var festival in festivals2.Where(f => f.IsCountryOpen(country)))
+                    foreach (var festival in filtered.Where(f => f.IsCountryOpen(country)))
                         dict[getKeyFunc(festival)] = festival;
 
                     table[country] = dict;

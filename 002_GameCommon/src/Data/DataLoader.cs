@@ -172,7 +172,6 @@ namespace GameCommon.Data
 
         private void PatchTableGeneric<TValue>(TemplateTable<int, TValue> table, JArray patchJson, bool delayedLoad) where TValue : class, new()
         {
-            var serializer = JsonSerializer.Create(JsonHelper.DeserializerSettings);
             var patchLoader = new TemplateTableJsonPatchLoader<int, TValue>(table, patchJson, JsonSerializer.Create(JsonHelper.DeserializerSettings), delayedLoad);
             table.Update(patchLoader);
         }

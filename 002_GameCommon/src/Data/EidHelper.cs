@@ -95,9 +95,9 @@ namespace GameCommon.Data
 		{
 			// Holds only the tens digit scaled by ten, e.g. 10010123 gives 20, so swapping it
 			// keeps every other digit.
-			var grade = eid % 100 - eid % 10;
+			var oldElementValue = eid % 100 - eid % 10;
 			var elementValue = (int)element * 10;
-			return eid - grade + elementValue;
+			return eid - oldElementValue + elementValue;
 		}
 
 		public static int GetPreviousCharacter(int eid)

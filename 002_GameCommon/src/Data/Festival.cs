@@ -118,9 +118,9 @@ namespace GameCommon.Data
 			public TimeSpan? EndTime { get; set; }
 		}
 
-		protected ValidationResult ValidateSingle(string errorMeessage, string[] propertyNames)
+		protected ValidationResult ValidateSingle(string errorMessage, string[] propertyNames)
 		{
-			return new ValidationResult() { ErrorMessage = errorMeessage, PropertyNames = propertyNames };
+			return new ValidationResult() { ErrorMessage = errorMessage, PropertyNames = propertyNames };
 		}
 
 		/// <summary>

@@ -14,8 +14,8 @@ namespace GameCommon.Data
 		/// </summary>
 		public FestivalAppQuitPopupContext(IEnumerable<FestivalAppQuitPopup> festivals = null)
 		{
-			var tmp = festivals != null ? festivals.ToList() : null;
-			_festivals = CountryExtension.GetCountryFestivalTable(tmp);
+			var festivalList = festivals != null ? festivals.ToList() : null;
+			_festivals = CountryExtension.GetCountryFestivalTable(festivalList);
 		}
 
 		public FestivalAppQuitPopup GetFestival(TrackableUserContext uc)

@@ -14,8 +14,8 @@ namespace GameCommon.Data
 		/// </summary>
 		public FestivalCustomVisitContext(IEnumerable<FestivalCustomVisit> festivals = null)
 		{
-			var tmp = festivals != null ? festivals.ToList() : null;
-			_customVisit = CountryExtension.GetCountryFestivalTable(tmp);
+			var festivalList = festivals != null ? festivals.ToList() : null;
+			_customVisit = CountryExtension.GetCountryFestivalTable(festivalList);
 		}
 
 		public FestivalCustomVisit GetFestival(TrackableUserContext uc)

@@ -14,8 +14,8 @@ namespace GameCommon.Data
         public FestivalNoticeContext(IEnumerable<FestivalNotice> festivals = null)
         {
             // Null input is passed on as null, leaving the country table to build an empty result.
-            List<FestivalNotice> temp = festivals != null ? festivals.ToList() : null;
-            _notices = CountryExtension.GetCountryFestivalsTable(temp);
+            List<FestivalNotice> festivalList = festivals != null ? festivals.ToList() : null;
+            _notices = CountryExtension.GetCountryFestivalsTable(festivalList);
         }
 
         public FestivalNotice[] GetFestivals(TrackableUserContext uc)

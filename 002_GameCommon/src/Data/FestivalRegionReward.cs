@@ -40,12 +40,11 @@ namespace GameCommon.Data
         .Where(r => r.Type == RegionType.Horde)
         .Select(r => r.Id)
         .ToArray();
-      var implicitRegionIds = this.RegionIds;
       // Validation stops at the first unknown id, so only one error is reported however many ids
       // are bad.
-      for (var i = 0; i < implicitRegionIds.Length; ++i)
+      for (var i = 0; i < this.RegionIds.Length; ++i)
       {
-        var regionId = implicitRegionIds[i];
+        var regionId = this.RegionIds[i];
         if (false == Region.Table.ContainsKey(regionId))
         {
           yield return new ValidationResult

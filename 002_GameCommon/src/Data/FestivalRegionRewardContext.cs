@@ -26,8 +26,7 @@ namespace GameCommon.Data
         .Where(r => r.RegionIds.Any(i => i == regionId));
       // If several events list the same region, the first one in the country's array wins. Returns
       // null when none matches.
-      var reward = rewards.FirstOrDefault();
-      return reward;
+      return rewards.FirstOrDefault();
     }
 
     public FestivalRegionReward[] GetFestivals(

@@ -17,16 +17,14 @@ namespace GameCommon.Data
       var festivalsList = festivals?.ToList();
       // The predicate splits one input list into two tables. Events of any other type are left out
       // of both.
-      var normalFestival = CountryExtension
+      this._normalFestival = CountryExtension
         .GetCountryFestivalTable<FestivalRubyGacha>(
           festivalsList,
           f => (f.FestivalType == FestivalRubyGachaType.Normal));
-      var specialFestival = CountryExtension
+      this._specialFestival = CountryExtension
         .GetCountryFestivalTable<FestivalRubyGacha>(
           festivalsList,
           f => (f.FestivalType == FestivalRubyGachaType.Special));
-      this._normalFestival = normalFestival;
-      this._specialFestival = specialFestival;
     }
 
     public FestivalRubyGacha GetNormalFestival(

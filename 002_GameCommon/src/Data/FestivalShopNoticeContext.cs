@@ -11,8 +11,8 @@ namespace GameCommon.Data
 
         public FestivalShopNoticeContext(IEnumerable<FestivalShopNotice> festivals = null)
         {
-            var festivarlList = (festivals != null) ? festivals.ToList() : null;
-            _notices = CountryExtension.GetCountryFestivalsTable(festivarlList, null);
+            var festivalList = (festivals != null) ? festivals.ToList() : null;
+            _notices = CountryExtension.GetCountryFestivalsTable(festivalList, null);
         }
 
         /// <summary>
@@ -37,13 +37,13 @@ namespace GameCommon.Data
                 var random    = new Random();
                 // The upper bound is exclusive, so the roll is in [0, sum). With weights 3 and 1,
                 // rolls 0–2 pick the first notice and roll 3 picks the second.
-                var allWeight = random.Next(0, notices.Sum(p => p.VisibleWeight));
+                var roll = random.Next(0, notices.Sum(p => p.VisibleWeight));
                 var nowWeight = 0;
                 foreach (var notice in notices)
                 {
                     nowWeight += notice.VisibleWeight;
                     // Strict less-than keeps zero-weight notices from ever being chosen.
-                    if (allWeight < nowWeight)
+                    if (roll < nowWeight)
                     {
                         return notice;
                     }

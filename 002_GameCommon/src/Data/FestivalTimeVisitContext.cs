@@ -10,8 +10,8 @@ namespace GameCommon.Data
 
 		public FestivalTimeVisitContext(IEnumerable<FestivalTimeVisit> festivals = null)
 		{
-			var tmp = festivals != null ? festivals.ToList() : null;
-			_festivals = CountryExtension.GetCountryFestivalTable(tmp);
+			var festivalList = festivals != null ? festivals.ToList() : null;
+			_festivals = CountryExtension.GetCountryFestivalTable(festivalList);
 		}
 
 		public FestivalTimeVisit GetFestival(TrackableUserContext uc)

@@ -10,8 +10,8 @@ namespace GameCommon.Data
 
 		public FestivalUserSupportContext(IEnumerable<FestivalUserSupport> festivals = null)
 		{
-			var tmp = festivals != null ? festivals.ToList() : null;
-			_festivals = CountryExtension.GetCountryFestivalTable(tmp);
+			var festivalList = festivals != null ? festivals.ToList() : null;
+			_festivals = CountryExtension.GetCountryFestivalTable(festivalList);
 		}
 
 		public FestivalUserSupport GetFestival(TrackableUserContext uc)

@@ -113,11 +113,11 @@ namespace GameCommon.Data
 		/// </summary>
 		public void OnValidate(Action<string> errorCallback, Func<Type, int, object> dataLookup)
 		{
-			foreach (var table in Values)
+			foreach (var raid in Values)
 			{
-				if (!Monster.Table.ContainsKey(table.MonsterId))
+				if (!Monster.Table.ContainsKey(raid.MonsterId))
 				{
-					errorCallback($"Monster Id[{table.MonsterId}] is not exist in Monster Table");
+					errorCallback($"Monster Id[{raid.MonsterId}] is not exist in Monster Table");
 				}
 			}
 		}

@@ -51,7 +51,7 @@ namespace GameCommon.Data
 			// element values 2 to 4.
 			int index = DateHelper.DayIndex / GameRule.Data.GachaElementPeriodDays % 3;
 
-			return (CharacterElement)(index + 2);
+			return (CharacterElement)(index + (int)CharacterElement.Fire);
 		}
 		
 		public static CharacterClass GetWeeklyClass()
@@ -59,7 +59,7 @@ namespace GameCommon.Data
 			// Cycles through five classes, giving class values 1 to 5.
 			int index = DateHelper.DayIndex / GameRule.Data.GachaClassPeriodDays % 5;
 
-			return (CharacterClass)(index + 1);
+			return (CharacterClass)(index + (int)CharacterClass.Archer);
 		}
 		
 		public static GachaTable Table;

@@ -181,13 +181,13 @@ namespace GameCommon.Data
 		public RegionType Type
 		{
 			// Stages without a resolvable region report the default enum value.
-			get { return (RegionType)(ParentRegion != null ? ParentRegion.Type : default(RegionType)); }
+			get { return ParentRegion != null ? ParentRegion.Type : default(RegionType); }
 		}
 
 		[JsonIgnore]
 		public RegionSubType SubType
 		{
-			get { return (RegionSubType)(ParentRegion != null ? ParentRegion.SubType : default(RegionSubType)); }
+			get { return ParentRegion != null ? ParentRegion.SubType : default(RegionSubType); }
 		}
 
 		[JsonIgnore]
@@ -361,7 +361,7 @@ namespace GameCommon.Data
 		{
 			// Rates are applied in decimal and rounded up, e.g. stamina 7 at rate 0.5 gives 4. The
 			// cast to short assumes the result fits.
-			var s = coplayQuickBonus ? (short)Math.Ceiling((decimal)Stamina * (decimal)GameRule.Data.CoplayQuickBonusRate) : (short)Stamina;
+			var stamina = coplayQuickBonus ? (short)Math.Ceiling((decimal)Stamina * (decimal)GameRule.Data.CoplayQuickBonusRate) : (short)Stamina;
 
 			// An Event discount is dropped here too, so callers cannot apply it when the rule
 			// forbids it.
@@ -370,9 +370,9 @@ namespace GameCommon.Data
 				discount = false;
             }
 			if (discount)
-				s = (short)Math.Ceiling((decimal)s * (decimal)GameRule.Data.RegionDiscountRate);
+				stamina = (short)Math.Ceiling((decimal)stamina * (decimal)GameRule.Data.RegionDiscountRate);
 
-			return s;
+			return stamina;
 		}
 
 		/// <summary>

@@ -20,7 +20,7 @@ namespace GameCommon.Data
 			get
 			{
 				// The level number is decoded from the Id instead of being stored separately.
-				return EidHelper.GetData((int)Id);
+				return EidHelper.GetData(Id);
 			}
 		}
 
