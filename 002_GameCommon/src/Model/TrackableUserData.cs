@@ -58,10 +58,9 @@ namespace GameCommon.Model
 		{
 			// A non-string name throws InvalidCastException here; a null name casts and falls to
 			// the default branch.
-			var	n = (String)name;
 			// No case labels exist, so every name yields null: the record has no nested
 			// trackables, and every member is tracked as a plain value.
-			switch (n)
+			switch ((String)name)
 			{
 				default:
 					return(null);

@@ -1232,10 +1232,9 @@ namespace GameCommon.Model
                 return UserCardState.NeverCollected;
 
             // Each card takes 2 bits, so its state is read from bit (i % CardPerGroup) * 2; cardId
-            // 40 gives i = 39, group 1, slot 8, bits 16-17. The literal 2 and 3 here must stay
-            // equal to CardBitCount and CardBitMask.
-            var index = (i % CardPerGroup) * 2;
-            var state = (group >> index) & 3;
+            // 40 gives i = 39, group 1, slot 8, bits 16-17.
+            var index = (i % CardPerGroup) * CardBitCount;
+            var state = (group >> index) & CardBitMask;
             return (UserCardState)state;
         }
 
@@ -1249,11 +1248,11 @@ namespace GameCommon.Model
             long group;
             uc.Cards.TryGetValue(groupIndex, out group);
 
-            var index = (i % CardPerGroup) * 2;
+            var index = (i % CardPerGroup) * CardBitCount;
             var shiftedState = ((long)state) << index;
             // Clearing the slot's bits before OR-ing the new state lets any state overwrite any
             // other, including a move back to NeverCollected.
-            var mask = 3L << index;
+            var mask = ((long)CardBitMask) << index;
             var newGroup = (group & ~mask) | shiftedState;
             if (newGroup != group)
                 uc.Cards[groupIndex] = newGroup;
@@ -1678,23 +1677,23 @@ namespace GameCommon.Model
         public static void GainExp(this TrackableUserContext uc, int exp)
         {
             var prevLevel = uc.User.Level;
-            int exper = uc.User.Exp + exp;
+            int totalExp = uc.User.Exp + exp;
 
             // Leveling stops at the last table level; level 0 never levels up.
             while (uc.User.Level > 0 && uc.User.Level < Data.UserLevel.Table.Count)
             {
                 int reqExp = Data.UserLevel.Table[EidHelper.MakeUserLevelId(uc.User.Level)].Exp;
-                if (exper < reqExp)
+                if (totalExp < reqExp)
                     break;
 
                 uc.User.Level += 1;
-                exper -= reqExp;
+                totalExp -= reqExp;
                 // Each level gained refills stamina by the max count, capped at StaminaMax.
                 uc.User.Stamina = (short)Math.Min(uc.User.Stamina + uc.User.GetStaminaMaxCount(), GameRule.Data.StaminaMax);
             }
 
             // At the last level, leftover experience is dropped and stored as 0.
-            uc.User.Exp = uc.User.Level < Data.UserLevel.Table.Count ? exper : 0;
+            uc.User.Exp = uc.User.Level < Data.UserLevel.Table.Count ? totalExp : 0;
 
             if (uc.User.Level > prevLevel)
                 uc.UpdateMission(MissionType.AchieveUserLevel, uc.User.Level - prevLevel);
