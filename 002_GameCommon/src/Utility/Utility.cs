@@ -19,12 +19,11 @@ namespace GameCommon.Utility
         /// <summary>
         /// Javascript で使用しているミリ秒表現を DateTime に変換します。
         /// </summary>
-        /// <param name="t"></param>
+        /// <param name="milliseconds"></param>
         /// <returns></returns>
-        public static DateTime FromJavascript(long t)
+        public static DateTime FromJavascript(long milliseconds)
         {
-            var dt = Epoch;
-            dt = dt.AddMilliseconds(t);
+            var dt = Epoch.AddMilliseconds(milliseconds);
             // The result is converted to local time, so a round trip through ToJavascript gives
             // the same instant but a Local-kind value.
             return dt.ToLocalTime();
