@@ -77,19 +77,13 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// apart.
 			if(instance.GuildMembers != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.GuildMemberDigest> GuildMembers = instance.GuildMembers;
-				bool orig = GuildMembers != null;
-				if(orig)
+				foreach (var item in instance.GuildMembers)
 				{
-					System.Collections.Generic.List<GameCommon.Message.GuildMemberDigest> list = GuildMembers;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(1,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token34 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token34, protoWriter);
-					} // foreach list
-				} // orig (GuildMembers != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // GuildMembers != null
         }
 
@@ -163,25 +157,19 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if(instance.MemberScores != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.EndlessScore> MemberScores = instance.MemberScores;
-				bool orig = MemberScores != null;
-				if(orig)
+				foreach (var item in instance.MemberScores)
 				{
-					System.Collections.Generic.List<GameCommon.Message.EndlessScore> list = MemberScores;
-					foreach (var item in list)
-					{
-						// Each list entry is written as its own length-delimited field 2, with the
-						// header repeated for every entry. Field 2 with this wire type is (2 << 3)
-						// | 2 = 0x12. List order is kept on the wire.
-						ProtoBuf.ProtoWriter.WriteFieldHeader(2,  ProtoBuf.WireType.String, protoWriter);
-						// StartSubItem and EndSubItem must pair around the nested Write, because
-						// the entry's length prefix is known only after its content has been
-						// written.
-						ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token7, protoWriter);
-					} // foreach list
-				} // orig (MemberScores != null)
+					// Each list entry is written as its own length-delimited field 2, with the
+					// header repeated for every entry. Field 2 with this wire type is (2 << 3)
+					// | 2 = 0x12. List order is kept on the wire.
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2,  ProtoBuf.WireType.String, protoWriter);
+					// StartSubItem and EndSubItem must pair around the nested Write, because
+					// the entry's length prefix is known only after its content has been
+					// written.
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // MemberScores != null
         }
 
@@ -308,19 +296,13 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameCommon.Message.PrGetGuildUserJoinRequests), instance.GetType());
 			if(instance.Requests != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.GuildUserJoinRequest> Requests = instance.Requests;
-				bool orig = Requests != null;
-				if(orig)
+				foreach (var item in instance.Requests)
 				{
-					System.Collections.Generic.List<GameCommon.Message.GuildUserJoinRequest> list = Requests;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(1,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token34_Writer = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token34_Writer, protoWriter);
-					} // foreach list
-				} // orig (Requests != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // Requests != null
         }
 
@@ -400,35 +382,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			// numbers, 3 and 4, so entries never mix between the two lists.
 			if(instance.Rankings != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.HordeScoreData> Rankings = instance.Rankings;
-				bool orig = Rankings != null;
-				if(orig)
+				foreach (var item in instance.Rankings)
 				{
-					System.Collections.Generic.List<GameCommon.Message.HordeScoreData> list = Rankings;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(3,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token72 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token72, protoWriter);
-					} // foreach list
-				} // orig (Rankings != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // Rankings != null
 			if(instance.FriendScores != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.HordeScoreData> FriendScores = instance.FriendScores;
-				bool orig = FriendScores != null;
-				if(orig)
+				foreach (var item in instance.FriendScores)
 				{
-					System.Collections.Generic.List<GameCommon.Message.HordeScoreData> list = FriendScores;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(4,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token73 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token73, protoWriter);
-					} // foreach list
-				} // orig (FriendScores != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // FriendScores != null
 			// As with MyRank, a null weekly rank is left out, while 0 is sent.
 			int? weeklyMyRank = instance.WeeklyMyRank;
@@ -447,35 +417,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if(instance.WeeklyRankings != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.HordeScoreData> WeeklyRankings = instance.WeeklyRankings;
-				bool orig = WeeklyRankings != null;
-				if(orig)
+				foreach (var item in instance.WeeklyRankings)
 				{
-					System.Collections.Generic.List<GameCommon.Message.HordeScoreData> list = WeeklyRankings;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(7,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token82 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token82, protoWriter);
-					} // foreach list
-				} // orig (WeeklyRankings != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // WeeklyRankings != null
 			if(instance.WeeklyFriendScores != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.HordeScoreData> WeeklyFriendScores = instance.WeeklyFriendScores;
-				bool orig = WeeklyFriendScores != null;
-				if(orig)
+				foreach (var item in instance.WeeklyFriendScores)
 				{
-					System.Collections.Generic.List<GameCommon.Message.HordeScoreData> list = WeeklyFriendScores;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(8,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token83 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token83, protoWriter);
-					} // foreach list
-				} // orig (WeeklyFriendScores != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // WeeklyFriendScores != null
         }
 
@@ -555,9 +513,9 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 						num8 = protoReader.FieldNumber;
 						do
 						{
-							ProtoBuf.SubItemToken token10 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
 							GameCommon.Message.HordeScoreData newFriendScores = Read((GameCommon.Message.HordeScoreData)null, protoReader);
-							ProtoBuf.ProtoReader.EndSubItem(token10, protoReader);
+							ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 							list9.Add(newFriendScores);
 						}
 						while(protoReader.TryReadFieldHeader(num8));
@@ -595,9 +553,9 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 						num8 = protoReader.FieldNumber;
 						do
 						{
-							ProtoBuf.SubItemToken token13 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
 							GameCommon.Message.HordeScoreData newWeeklyRankings = Read((GameCommon.Message.HordeScoreData)null, protoReader);
-							ProtoBuf.ProtoReader.EndSubItem(token13, protoReader);
+							ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 							list12.Add(newWeeklyRankings);
 						}
 						while(protoReader.TryReadFieldHeader(num8));
@@ -619,9 +577,9 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 						num8 = protoReader.FieldNumber;
 						do
 						{
-							ProtoBuf.SubItemToken token15 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
 							GameCommon.Message.HordeScoreData newWeeklyFriendScores = Read((GameCommon.Message.HordeScoreData)null, protoReader);
-							ProtoBuf.ProtoReader.EndSubItem(token15, protoReader);
+							ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
 							list12.Add(newWeeklyFriendScores);
 						}
 						while(protoReader.TryReadFieldHeader(num8));
@@ -661,35 +619,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if(instance.Rankings != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> Rankings = instance.Rankings;
-				bool orig = Rankings != null;
-				if(orig)
+				foreach (var item in instance.Rankings)
 				{
-					System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> list = Rankings;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(3,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token72 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token72, protoWriter);
-					} // foreach list
-				} // orig (Rankings != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // Rankings != null
 			if(instance.FriendScores != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> FriendScores = instance.FriendScores;
-				bool orig = FriendScores != null;
-				if(orig)
+				foreach (var item in instance.FriendScores)
 				{
-					System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> list = FriendScores;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(4,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token73 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token73, protoWriter);
-					} // foreach list
-				} // orig (FriendScores != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // FriendScores != null
 			int? weeklyMyRank = instance.WeeklyMyRank;
 			if(weeklyMyRank != null)
@@ -706,35 +652,23 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if(instance.WeeklyRankings != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> WeeklyRankings = instance.WeeklyRankings;
-				bool orig = WeeklyRankings != null;
-				if(orig)
+				foreach (var item in instance.WeeklyRankings)
 				{
-					System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> list = WeeklyRankings;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(7,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token82 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token82, protoWriter);
-					} // foreach list
-				} // orig (WeeklyRankings != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // WeeklyRankings != null
 			if(instance.WeeklyFriendScores != null)
 			{
-				System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> WeeklyFriendScores = instance.WeeklyFriendScores;
-				bool orig = WeeklyFriendScores != null;
-				if(orig)
+				foreach (var item in instance.WeeklyFriendScores)
 				{
-					System.Collections.Generic.List<GameCommon.Message.UserInfiniteRankingData> list = WeeklyFriendScores;
-					foreach (var item in list)
-					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(8,  ProtoBuf.WireType.String, protoWriter);
-						ProtoBuf.SubItemToken token83 = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
-						Write(item, protoWriter);
-						ProtoBuf.ProtoWriter.EndSubItem(token83, protoWriter);
-					} // foreach list
-				} // orig (WeeklyFriendScores != null)
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8,  ProtoBuf.WireType.String, protoWriter);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, protoWriter);
+					Write(item, protoWriter);
+					ProtoBuf.ProtoWriter.EndSubItem(token, protoWriter);
+				}
 			} // WeeklyFriendScores != null
         }
 
