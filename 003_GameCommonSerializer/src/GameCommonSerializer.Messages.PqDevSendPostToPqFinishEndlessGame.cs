@@ -13,7 +13,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 	{
 		// This is declared outside the loop so that a repeated field 4 simply overwrites it. The
 		// last occurrence wins.
-		GameCommon.Model.PostCommentType pass = default(GameCommon.Model.PostCommentType);
+		GameCommon.Model.PostCommentType commentType = default(GameCommon.Model.PostCommentType);
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 			switch (num)
@@ -39,13 +39,10 @@ public sealed partial class GameCommonSerializer : TypeModel
 					// Goods is read into the existing instance when there is one, so fields
 					// missing from the nested message keep their current values. The returned
 					// object is assigned back because the nested Read may create a new one.
-					GameCommon.Data.Goods val2 = val.Goods;
 					ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-					GameCommon.Data.Goods smal = Read(val2, reader);
+					GameCommon.Data.Goods goods = Read(val.Goods, reader);
 					ProtoReader.EndSubItem(token, reader);
-
-					GameCommon.Data.Goods val3 = smal;
-					val.Goods = val3;
+					val.Goods = goods;
 					continue;
 				case 4:
 					if (val == null)
@@ -60,63 +57,63 @@ public sealed partial class GameCommonSerializer : TypeModel
 					// 20, makes the read throw instead of storing an unlisted enum value.
 					switch (num)
 					{
-						case 0: pass = (GameCommon.Model.PostCommentType)0; break;
-						case 1: pass = (GameCommon.Model.PostCommentType)1; break;
-						case 2: pass = (GameCommon.Model.PostCommentType)2; break;
-						case 3: pass = (GameCommon.Model.PostCommentType)3; break;
-						case 4: pass = (GameCommon.Model.PostCommentType)4; break;
-						case 5: pass = (GameCommon.Model.PostCommentType)5; break;
-						case 6: pass = (GameCommon.Model.PostCommentType)6; break;
-						case 7: pass = (GameCommon.Model.PostCommentType)7; break;
-						case 8: pass = (GameCommon.Model.PostCommentType)8; break;
-						case 9: pass = (GameCommon.Model.PostCommentType)9; break;
-						case 10: pass = (GameCommon.Model.PostCommentType)10; break;
-						case 11: pass = (GameCommon.Model.PostCommentType)11; break;
-						case 12: pass = (GameCommon.Model.PostCommentType)12; break;
-						case 13: pass = (GameCommon.Model.PostCommentType)13; break;
-						case 14: pass = (GameCommon.Model.PostCommentType)14; break;
-						case 15: pass = (GameCommon.Model.PostCommentType)15; break;
-						case 16: pass = (GameCommon.Model.PostCommentType)16; break;
-						case 17: pass = (GameCommon.Model.PostCommentType)17; break;
-						case 18: pass = (GameCommon.Model.PostCommentType)18; break;
-						case 19: pass = (GameCommon.Model.PostCommentType)19; break;
-						case 21: pass = (GameCommon.Model.PostCommentType)21; break;
-						case 22: pass = (GameCommon.Model.PostCommentType)22; break;
-						case 23: pass = (GameCommon.Model.PostCommentType)23; break;
-						case 24: pass = (GameCommon.Model.PostCommentType)24; break;
-						case 25: pass = (GameCommon.Model.PostCommentType)25; break;
-						case 26: pass = (GameCommon.Model.PostCommentType)26; break;
-						case 27: pass = (GameCommon.Model.PostCommentType)27; break;
-						case 28: pass = (GameCommon.Model.PostCommentType)28; break;
-						case 29: pass = (GameCommon.Model.PostCommentType)29; break;
-						case 30: pass = (GameCommon.Model.PostCommentType)30; break;
-						case 31: pass = (GameCommon.Model.PostCommentType)31; break;
-						case 32: pass = (GameCommon.Model.PostCommentType)32; break;
-						case 33: pass = (GameCommon.Model.PostCommentType)33; break;
-						case 34: pass = (GameCommon.Model.PostCommentType)34; break;
-						case 35: pass = (GameCommon.Model.PostCommentType)35; break;
-						case 36: pass = (GameCommon.Model.PostCommentType)36; break;
-						case 37: pass = (GameCommon.Model.PostCommentType)37; break;
-						case 38: pass = (GameCommon.Model.PostCommentType)38; break;
-						case 39: pass = (GameCommon.Model.PostCommentType)39; break;
-						case 40: pass = (GameCommon.Model.PostCommentType)40; break;
-						case 41: pass = (GameCommon.Model.PostCommentType)41; break;
-						case 42: pass = (GameCommon.Model.PostCommentType)42; break;
-						case 43: pass = (GameCommon.Model.PostCommentType)43; break;
-						case 44: pass = (GameCommon.Model.PostCommentType)44; break;
-						case 45: pass = (GameCommon.Model.PostCommentType)45; break;
-						case 46: pass = (GameCommon.Model.PostCommentType)46; break;
-						case 47: pass = (GameCommon.Model.PostCommentType)47; break;
-						case 48: pass = (GameCommon.Model.PostCommentType)48; break;
-						case 49: pass = (GameCommon.Model.PostCommentType)49; break;
-						case 50: pass = (GameCommon.Model.PostCommentType)50; break;
-						case 51: pass = (GameCommon.Model.PostCommentType)51; break;
-						case 52: pass = (GameCommon.Model.PostCommentType)52; break;
+						case 0: commentType = GameCommon.Model.PostCommentType.None; break;
+						case 1: commentType = GameCommon.Model.PostCommentType.HordeRankReward; break;
+						case 2: commentType = GameCommon.Model.PostCommentType.MissionClearReward; break;
+						case 3: commentType = GameCommon.Model.PostCommentType.ShopProductBonus; break;
+						case 4: commentType = GameCommon.Model.PostCommentType.ShopProductUnpaid; break;
+						case 5: commentType = GameCommon.Model.PostCommentType.VipLevelUpReward; break;
+						case 6: commentType = GameCommon.Model.PostCommentType.FestivalVisitReward; break;
+						case 7: commentType = GameCommon.Model.PostCommentType.FestivalNewUserSupportReward; break;
+						case 8: commentType = GameCommon.Model.PostCommentType.FestivalInviteFriendsReward; break;
+						case 9: commentType = GameCommon.Model.PostCommentType.FestivalPreRegistrationReward; break;
+						case 10: commentType = GameCommon.Model.PostCommentType.FirstTopGradeReward; break;
+						case 11: commentType = GameCommon.Model.PostCommentType.EventStageRankReward; break;
+						case 12: commentType = GameCommon.Model.PostCommentType.TeamElementReward; break;
+						case 13: commentType = GameCommon.Model.PostCommentType.JackpotBoxReward; break;
+						case 14: commentType = GameCommon.Model.PostCommentType.HordeWeeklyRankReward; break;
+						case 15: commentType = GameCommon.Model.PostCommentType.MigrationReward; break;
+						case 16: commentType = GameCommon.Model.PostCommentType.FestivalReturnUserSupportReward; break;
+						case 17: commentType = GameCommon.Model.PostCommentType.EndlessMaxDistanceReward; break;
+						case 18: commentType = GameCommon.Model.PostCommentType.EndlessDailyAccumDistanceReward; break;
+						case 19: commentType = GameCommon.Model.PostCommentType.EndlessWeeklyReward; break;
+						case 21: commentType = GameCommon.Model.PostCommentType.FestivalInviteFriendReward; break;
+						case 22: commentType = GameCommon.Model.PostCommentType.FriendRaidReward; break;
+						case 23: commentType = GameCommon.Model.PostCommentType.RankUpReward; break;
+						case 24: commentType = GameCommon.Model.PostCommentType.ShopProductPost; break;
+						case 25: commentType = GameCommon.Model.PostCommentType.DailyQuickPlayTicketPost; break;
+						case 26: commentType = GameCommon.Model.PostCommentType.FestivalVisitVipReward; break;
+						case 27: commentType = GameCommon.Model.PostCommentType.MaxTranscendenceAchieved; break;
+						case 28: commentType = GameCommon.Model.PostCommentType.MaxTranscendenceFirstAchieved; break;
+						case 29: commentType = GameCommon.Model.PostCommentType.TakeRubyMakerResult; break;
+						case 30: commentType = GameCommon.Model.PostCommentType.DailyJackpotKey; break;
+						case 31: commentType = GameCommon.Model.PostCommentType.EventRegionMaxScoreReward; break;
+						case 32: commentType = GameCommon.Model.PostCommentType.FestivalFacebookFriendCountReward; break;
+						case 33: commentType = GameCommon.Model.PostCommentType.GrowPackageReward; break;
+						case 34: commentType = GameCommon.Model.PostCommentType.NudgeReward; break;
+						case 35: commentType = GameCommon.Model.PostCommentType.FacebookFirstSignInBonus; break;
+						case 36: commentType = GameCommon.Model.PostCommentType.GameCenterFirstSignInBonus; break;
+						case 37: commentType = GameCommon.Model.PostCommentType.GooglePlusFirstSignInBonus; break;
+						case 38: commentType = GameCommon.Model.PostCommentType.FestivalCustomVisitReward; break;
+						case 39: commentType = GameCommon.Model.PostCommentType.GuildContributionReward; break;
+						case 40: commentType = GameCommon.Model.PostCommentType.HordeTopRankReward; break;
+						case 41: commentType = GameCommon.Model.PostCommentType.HordeWeeklyTopRankReward; break;
+						case 42: commentType = GameCommon.Model.PostCommentType.HordeDailyRankReward; break;
+						case 43: commentType = GameCommon.Model.PostCommentType.HordeWeeklyScoreReward; break;
+						case 44: commentType = GameCommon.Model.PostCommentType.EventStageTopRankReward; break;
+						case 45: commentType = GameCommon.Model.PostCommentType.EventStageNormalRankReward; break;
+						case 46: commentType = GameCommon.Model.PostCommentType.BasicTutorialClearReward; break;
+						case 47: commentType = GameCommon.Model.PostCommentType.FestivalTimeVisitReward; break;
+						case 48: commentType = GameCommon.Model.PostCommentType.StageClearRewardGacha; break;
+						case 49: commentType = GameCommon.Model.PostCommentType.InfiniteDailyTopRankReward; break;
+						case 50: commentType = GameCommon.Model.PostCommentType.InfiniteWeeklyTopRankReward; break;
+						case 51: commentType = GameCommon.Model.PostCommentType.InfiniteDailyRankReward; break;
+						case 52: commentType = GameCommon.Model.PostCommentType.InfiniteWeeklyRankReward; break;
 						default:
 							reader.ThrowEnumException(typeof(GameCommon.Model.PostCommentType), num);
 							break;
 					}
-					val.CommentType = pass;
+					val.CommentType = commentType;
 					continue;
 				case 5:
 					if (val == null)
@@ -328,10 +325,10 @@ public sealed partial class GameCommonSerializer : TypeModel
 		int num = val.TargetItemId;
 		if (num != default(int)) {ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer);}
 		// A null list and an empty list both write nothing, so the reader cannot tell them apart.
-		List<int> material_item_ids = val.MaterialItemIds;
-		if (material_item_ids != null)
+		List<int> materialItemIds = val.MaterialItemIds;
+		if (materialItemIds != null)
 		{
-			List<int> collection = material_item_ids;
+			List<int> collection = materialItemIds;
 			foreach(int value in collection)
 			{
 				// Each material id gets its own header. Three ids produce three field-2 entries,
@@ -362,34 +359,34 @@ public sealed partial class GameCommonSerializer : TypeModel
 						val = new GameCommon.Message.PqEvolveItem();
 						ProtoReader.NoteObject(val, reader);
 					}
-					List<int> material_item_ids = val.MaterialItemIds;
-					List<int> list1 = material_item_ids;
-					if (material_item_ids == null)
-						material_item_ids = new List<int>();
+					List<int> materialItemIds = val.MaterialItemIds;
+					List<int> list1 = materialItemIds;
+					if (materialItemIds == null)
+						materialItemIds = new List<int>();
 					// Both encodings of repeated ints are accepted. Unpacked values arrive one per
 					// field header. Packed values arrive as a single length-delimited block of
 					// varints. The writer below emits the unpacked form.
 					if (reader.WireType != WireType.String)
 					{
-						int num1 = reader.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						// TryReadFieldHeader consumes the next header only if it repeats this
 						// field number. Any other header is left for the outer loop. So a run like
 						// 2,2,2,1 reads three materials here, and field 1 is read by the outer
 						// loop.
-						do material_item_ids.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(num1));
+						do materialItemIds.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Variant, reader)) material_item_ids.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) materialItemIds.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					// The setter runs only when a new list was created here. If the message
 					// already held a list, the values were appended to it in place, so assigning
 					// it back is skipped.
-					list1 = (object)list1 == (object)material_item_ids ? null : material_item_ids;
+					list1 = (object)list1 == (object)materialItemIds ? null : materialItemIds;
 					if (list1 != null)
-						val.MaterialItemIds = material_item_ids;
+						val.MaterialItemIds = materialItemIds;
 					continue;
 				default:
 					if (val == null)
@@ -439,11 +436,11 @@ public sealed partial class GameCommonSerializer : TypeModel
 					List<string> list1 = authIds;
 					if (authIds == null)
 						authIds = new List<string>();
-					int num1 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					// Strings cannot be packed, so each auth id has its own header. Consecutive
 					// ids are read in one pass, and later ids are appended to any list the message
 					// already holds.
-					do authIds.Add(reader.ReadString()); while (reader.TryReadFieldHeader(num1));
+					do authIds.Add(reader.ReadString()); while (reader.TryReadFieldHeader(fieldNumber));
 					list1 = (object)list1 == (object)authIds ? null : authIds;
 					if (list1 != null)
 						val.AuthIds = authIds;
@@ -470,18 +467,18 @@ public sealed partial class GameCommonSerializer : TypeModel
 		GameCommon.Message.GameResult result = val.Result;
 		// The default result is never written. The reader then leaves Result at whatever the
 		// constructor set.
-		if (result != default(GameCommon.Message.GameResult)) {ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); var val2 = result;
+		if (result != default(GameCommon.Message.GameResult)) {ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Only values 0 to 5 can be written; anything else throws. The reader accepts the same
             // range, so both switches must change together if GameResult gains a member.
-            switch (val2)
+            switch (result)
             {
-                case (GameCommon.Message.GameResult)0: ProtoWriter.WriteInt32((int)0, writer); break;
-                case (GameCommon.Message.GameResult)1: ProtoWriter.WriteInt32((int)1, writer); break;
-                case (GameCommon.Message.GameResult)2: ProtoWriter.WriteInt32((int)2, writer); break;
-                case (GameCommon.Message.GameResult)3: ProtoWriter.WriteInt32((int)3, writer); break;
-                case (GameCommon.Message.GameResult)4: ProtoWriter.WriteInt32((int)4, writer); break;
-                case (GameCommon.Message.GameResult)5: ProtoWriter.WriteInt32((int)5, writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, val2); break;
+                case GameCommon.Message.GameResult.None: ProtoWriter.WriteInt32((int)0, writer); break;
+                case GameCommon.Message.GameResult.Victory: ProtoWriter.WriteInt32((int)1, writer); break;
+                case GameCommon.Message.GameResult.Defeat: ProtoWriter.WriteInt32((int)2, writer); break;
+                case GameCommon.Message.GameResult.Abort: ProtoWriter.WriteInt32((int)3, writer); break;
+                case GameCommon.Message.GameResult.QuickPlay: ProtoWriter.WriteInt32((int)4, writer); break;
+                case GameCommon.Message.GameResult.Disconnected: ProtoWriter.WriteInt32((int)5, writer); break;
+                default: ProtoWriter.ThrowEnumException(writer, result); break;
             }
         }
 		float play_time = val.PlayTime;
@@ -495,7 +492,7 @@ public sealed partial class GameCommonSerializer : TypeModel
 	}
 	static GameCommon.Message.PqFinishEndlessGame Read(GameCommon.Message.PqFinishEndlessGame val, ProtoReader reader)
 	{
-		GameCommon.Message.GameResult pass = default(GameCommon.Message.GameResult);
+		GameCommon.Message.GameResult result = default(GameCommon.Message.GameResult);
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 			switch (num)
@@ -509,17 +506,17 @@ public sealed partial class GameCommonSerializer : TypeModel
 					num = reader.ReadInt32();
 					switch (num)
 					{
-						case 0: pass = (GameCommon.Message.GameResult)0; break;
-						case 1: pass = (GameCommon.Message.GameResult)1; break;
-						case 2: pass = (GameCommon.Message.GameResult)2; break;
-						case 3: pass = (GameCommon.Message.GameResult)3; break;
-						case 4: pass = (GameCommon.Message.GameResult)4; break;
-						case 5: pass = (GameCommon.Message.GameResult)5; break;
+						case 0: result = GameCommon.Message.GameResult.None; break;
+						case 1: result = GameCommon.Message.GameResult.Victory; break;
+						case 2: result = GameCommon.Message.GameResult.Defeat; break;
+						case 3: result = GameCommon.Message.GameResult.Abort; break;
+						case 4: result = GameCommon.Message.GameResult.QuickPlay; break;
+						case 5: result = GameCommon.Message.GameResult.Disconnected; break;
 						default:
 							reader.ThrowEnumException(typeof(GameCommon.Message.GameResult), num);
 							break;
 					}
-					val.Result = pass;
+					val.Result = result;
 					continue;
 				case 2:
 					if (val == null)
