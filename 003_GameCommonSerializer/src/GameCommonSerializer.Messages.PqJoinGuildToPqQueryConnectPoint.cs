@@ -25,8 +25,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                     // Example: GuildId 300 arrives as 08 AC 02. Tag 8 is field 1 with the varint
                     // wire type, followed by 300 in 7-bit groups, low group first with the
                     // continuation bit set (0x2C | 0x80, then 0x02).
-                    int num1 = reader.ReadInt32();
-                    instance.GuildId = num1;
+                    int guildId = reader.ReadInt32();
+                    instance.GuildId = guildId;
                     break;
                 default:
                     if(instance == null) {
@@ -56,12 +56,12 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         Type type1 = instance.GetType();
         if(type1 != typeof(GameCommon.Message.PqJoinPrivateChatChannel))
             ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqJoinPrivateChatChannel), type1);
-        long num1 = instance.Channel;
+        long channel = instance.Channel;
         // Zero is omitted, so a default message writes nothing. Example: Channel 1 is written as
         // the two bytes 08 01.
-        if(num1 != 0L) {
+        if(channel != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num1, writer);
+            ProtoWriter.WriteInt64(channel, writer);
         }
     }
 
@@ -74,8 +74,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                         instance = new GameCommon.Message.PqJoinPrivateChatChannel();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long num1 = reader.ReadInt64();
-                    instance.Channel = num1;
+                    long channel = reader.ReadInt64();
+                    instance.Channel = channel;
                     break;
                 default:
                     if(instance == null) {
@@ -97,13 +97,13 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         Type type1 = instance.GetType();
         if(type1 != typeof(GameCommon.Message.PqKickGuildMember))
             ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqKickGuildMember), type1);
-        int num1 = instance.TargetUid;
+        int targetUid = instance.TargetUid;
         // A negative TargetUid is still written, but as a ten-byte varint, because int32 varints
         // are sign-extended to 64 bits. Zero is never sent, so a TargetUid of 0 cannot be told
         // apart from an unset one.
-        if(num1 != 0) {
+        if(targetUid != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(targetUid, writer);
         }
     }
 
@@ -116,8 +116,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                         instance = new GameCommon.Message.PqKickGuildMember();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num1 = reader.ReadInt32();
-                    instance.TargetUid = num1;
+                    int targetUid = reader.ReadInt32();
+                    instance.TargetUid = targetUid;
                     break;
                 default:
                     if(instance == null) {
@@ -169,10 +169,10 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         Type type1 = instance.GetType();
         if(type1 != typeof(GameCommon.Message.PqLeavePrivateChatChannel))
             ThrowUnexpectedSubtype(typeof(GameCommon.Message.PqLeavePrivateChatChannel), type1);
-        long num1 = instance.Channel;
-        if(num1 != 0L) {
+        long channel = instance.Channel;
+        if(channel != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num1, writer);
+            ProtoWriter.WriteInt64(channel, writer);
         }
     }
 
@@ -185,8 +185,8 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                         instance = new GameCommon.Message.PqLeavePrivateChatChannel();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long num1 = reader.ReadInt64();
-                    instance.Channel = num1;
+                    long channel = reader.ReadInt64();
+                    instance.Channel = channel;
                     break;
                 default:
                     if(instance == null) {
@@ -218,26 +218,26 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
             // switches for fields 1 and 9 and the Write switch for field 9 hold the same list. A
             // new AuthType member has to go into all four switches, or it will round-trip in one
             // direction only.
-            switch(((GameCommon.Data.AuthType)authType)) {
-                case ((GameCommon.Data.AuthType)1):
+            switch(authType) {
+                case GameCommon.Data.AuthType.Impersonation:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ((GameCommon.Data.AuthType)2):
+                case GameCommon.Data.AuthType.Bot:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ((GameCommon.Data.AuthType)3):
+                case GameCommon.Data.AuthType.Simple:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ((GameCommon.Data.AuthType)4):
+                case GameCommon.Data.AuthType.Guest:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ((GameCommon.Data.AuthType)5):
+                case GameCommon.Data.AuthType.Google:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ((GameCommon.Data.AuthType)7):
+                case GameCommon.Data.AuthType.Facebook:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ((GameCommon.Data.AuthType)8):
+                case GameCommon.Data.AuthType.GameCenter:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -262,17 +262,17 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         GameCommon.Data.OsType deviceOs = instance.DeviceOs;
         if(deviceOs != ((GameCommon.Data.OsType)0)) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            switch(((GameCommon.Data.OsType)deviceOs)) {
-                case ((GameCommon.Data.OsType)1):
+            switch(deviceOs) {
+                case GameCommon.Data.OsType.IOS:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ((GameCommon.Data.OsType)2):
+                case GameCommon.Data.OsType.Android:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ((GameCommon.Data.OsType)3):
+                case GameCommon.Data.OsType.Tizen:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ((GameCommon.Data.OsType)4):
+                case GameCommon.Data.OsType.Windows:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -283,31 +283,31 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         GameCommon.Data.MarketType market = instance.Market;
         // Only 11, 12 and 14 to 18 reach the wire. Zero is dropped by this guard, and anything
         // else throws. The Read switch for field 5 must list the same members.
-        if(market != ((GameCommon.Data.MarketType)0)) {
+        if(market != GameCommon.Data.MarketType.None) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            switch(((GameCommon.Data.MarketType)market)) {
-                case ((GameCommon.Data.MarketType)0):
+            switch(market) {
+                case GameCommon.Data.MarketType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ((GameCommon.Data.MarketType)11):
+                case GameCommon.Data.MarketType.AppleStore:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case ((GameCommon.Data.MarketType)12):
+                case GameCommon.Data.MarketType.GoogleStore:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case ((GameCommon.Data.MarketType)14):
+                case GameCommon.Data.MarketType.OllelStore:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case ((GameCommon.Data.MarketType)15):
+                case GameCommon.Data.MarketType.OZStore:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case ((GameCommon.Data.MarketType)16):
+                case GameCommon.Data.MarketType.SamsungStore:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case ((GameCommon.Data.MarketType)17):
+                case GameCommon.Data.MarketType.AppFree:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case ((GameCommon.Data.MarketType)18):
+                case GameCommon.Data.MarketType.NStore:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 default:
@@ -324,40 +324,40 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         // Locale is sent as the plain varint of its numeric value. For example, 1033 becomes 38 89
         // 08: tag 56 for field 7, then 1033 in two 7-bit groups. Values not listed here throw, and
         // the Read list for field 7 must match this one.
-        if(locale != ((Core.Utility.LocaleCode)0)) {
+        if(locale != Core.Utility.LocaleCode.None) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            switch(((Core.Utility.LocaleCode)locale)) {
-                case ((Core.Utility.LocaleCode)0):
+            switch(locale) {
+                case Core.Utility.LocaleCode.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1033):
+                case Core.Utility.LocaleCode.English:
                     ProtoWriter.WriteInt32(1033, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1042):
+                case Core.Utility.LocaleCode.Korean:
                     ProtoWriter.WriteInt32(1042, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1041):
+                case Core.Utility.LocaleCode.Japanese:
                     ProtoWriter.WriteInt32(1041, writer);
                     break;
-                case ((Core.Utility.LocaleCode)2052):
+                case Core.Utility.LocaleCode.SimplifiedChinese:
                     ProtoWriter.WriteInt32(2052, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1028):
+                case Core.Utility.LocaleCode.TraditionalChinese:
                     ProtoWriter.WriteInt32(1028, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1031):
+                case Core.Utility.LocaleCode.German:
                     ProtoWriter.WriteInt32(1031, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1036):
+                case Core.Utility.LocaleCode.French:
                     ProtoWriter.WriteInt32(1036, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1034):
+                case Core.Utility.LocaleCode.Spanish:
                     ProtoWriter.WriteInt32(1034, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1049):
+                case Core.Utility.LocaleCode.Russian:
                     ProtoWriter.WriteInt32(1049, writer);
                     break;
-                case ((Core.Utility.LocaleCode)1054):
+                case Core.Utility.LocaleCode.Thai:
                     ProtoWriter.WriteInt32(1054, writer);
                     break;
                 default:
@@ -373,26 +373,26 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
         GameCommon.Data.AuthType additionalAuthType = instance.AdditionalAuthType;
         if(additionalAuthType != ((GameCommon.Data.AuthType)0)) {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            switch(((GameCommon.Data.AuthType)additionalAuthType)) {
-                case ((GameCommon.Data.AuthType)1):
+            switch(additionalAuthType) {
+                case GameCommon.Data.AuthType.Impersonation:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ((GameCommon.Data.AuthType)2):
+                case GameCommon.Data.AuthType.Bot:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ((GameCommon.Data.AuthType)3):
+                case GameCommon.Data.AuthType.Simple:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ((GameCommon.Data.AuthType)4):
+                case GameCommon.Data.AuthType.Guest:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ((GameCommon.Data.AuthType)5):
+                case GameCommon.Data.AuthType.Google:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ((GameCommon.Data.AuthType)7):
+                case GameCommon.Data.AuthType.Facebook:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ((GameCommon.Data.AuthType)8):
+                case GameCommon.Data.AuthType.GameCenter:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -423,226 +423,221 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num1 = reader.ReadInt32();
+                    int authType = reader.ReadInt32();
                     // Unlike MarketType and LocaleCode, AuthType has no case 0 on read. A stream
                     // that explicitly carries 0 for field 1 or 9 throws here, even though Write
                     // never emits it.
-                    switch(((int)num1)) {
+                    switch(authType) {
                         case 1:
-                            num1 = ((int)((GameCommon.Data.AuthType)1));
+                            authType = (int)GameCommon.Data.AuthType.Impersonation;
                             break;
                         case 2:
-                            num1 = ((int)((GameCommon.Data.AuthType)2));
+                            authType = (int)GameCommon.Data.AuthType.Bot;
                             break;
                         case 3:
-                            num1 = ((int)((GameCommon.Data.AuthType)3));
+                            authType = (int)GameCommon.Data.AuthType.Simple;
                             break;
                         case 4:
-                            num1 = ((int)((GameCommon.Data.AuthType)4));
+                            authType = (int)GameCommon.Data.AuthType.Guest;
                             break;
                         case 5:
-                            num1 = ((int)((GameCommon.Data.AuthType)5));
+                            authType = (int)GameCommon.Data.AuthType.Google;
                             break;
                         case 7:
-                            num1 = ((int)((GameCommon.Data.AuthType)7));
+                            authType = (int)GameCommon.Data.AuthType.Facebook;
                             break;
                         case 8:
-                            num1 = ((int)((GameCommon.Data.AuthType)8));
+                            authType = (int)GameCommon.Data.AuthType.GameCenter;
                             break;
                         default:
                             // ThrowEnumException throws, so the cast below only ever sees a listed
                             // value.
-                            reader.ThrowEnumException(typeof(GameCommon.Data.AuthType), num1);
+                            reader.ThrowEnumException(typeof(GameCommon.Data.AuthType), authType);
                             break;
                     }
-                    GameCommon.Data.AuthType key1 = ((GameCommon.Data.AuthType)num1);
-                    instance.AuthType = key1;
+                    instance.AuthType = (GameCommon.Data.AuthType)authType;
                     break;
                 case 2:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string str1 = reader.ReadString();
+                    string authToken = reader.ReadString();
                     // A null from ReadString leaves the existing property value untouched rather
                     // than overwriting it with null.
-                    if(str1 != null)
-                        instance.AuthToken = str1;
+                    if(authToken != null)
+                        instance.AuthToken = authToken;
                     break;
                 case 3:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string str2 = reader.ReadString();
-                    if(str2 != null)
-                        instance.DeviceModel = str2;
+                    string deviceModel = reader.ReadString();
+                    if(deviceModel != null)
+                        instance.DeviceModel = deviceModel;
                     break;
                 case 4:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    switch(((int)num2)) {
+                    int deviceOs = reader.ReadInt32();
+                    switch(deviceOs) {
                         case 1:
-                            num2 = ((int)((GameCommon.Data.OsType)1));
+                            deviceOs = (int)GameCommon.Data.OsType.IOS;
                             break;
                         case 2:
-                            num2 = ((int)((GameCommon.Data.OsType)2));
+                            deviceOs = (int)GameCommon.Data.OsType.Android;
                             break;
                         case 3:
-                            num2 = ((int)((GameCommon.Data.OsType)3));
+                            deviceOs = (int)GameCommon.Data.OsType.Tizen;
                             break;
                         case 4:
-                            num2 = ((int)((GameCommon.Data.OsType)4));
+                            deviceOs = (int)GameCommon.Data.OsType.Windows;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(GameCommon.Data.OsType), num2);
+                            reader.ThrowEnumException(typeof(GameCommon.Data.OsType), deviceOs);
                             break;
                     }
-                    GameCommon.Data.OsType key2 = ((GameCommon.Data.OsType)num2);
-                    instance.DeviceOs = key2;
+                    instance.DeviceOs = (GameCommon.Data.OsType)deviceOs;
                     break;
                 case 5:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num3 = reader.ReadInt32();
-                    switch(((int)num3)) {
+                    int market = reader.ReadInt32();
+                    switch(market) {
                         // An explicit 0 is accepted on read even though Write never emits one.
                         // When another sender includes it, Market is set back to its zero value.
                         case 0:
-                            num3 = ((int)((GameCommon.Data.MarketType)0));
+                            market = (int)GameCommon.Data.MarketType.None;
                             break;
                         case 11:
-                            num3 = ((int)((GameCommon.Data.MarketType)11));
+                            market = (int)GameCommon.Data.MarketType.AppleStore;
                             break;
                         case 12:
-                            num3 = ((int)((GameCommon.Data.MarketType)12));
+                            market = (int)GameCommon.Data.MarketType.GoogleStore;
                             break;
                         case 14:
-                            num3 = ((int)((GameCommon.Data.MarketType)14));
+                            market = (int)GameCommon.Data.MarketType.OllelStore;
                             break;
                         case 15:
-                            num3 = ((int)((GameCommon.Data.MarketType)15));
+                            market = (int)GameCommon.Data.MarketType.OZStore;
                             break;
                         case 16:
-                            num3 = ((int)((GameCommon.Data.MarketType)16));
+                            market = (int)GameCommon.Data.MarketType.SamsungStore;
                             break;
                         case 17:
-                            num3 = ((int)((GameCommon.Data.MarketType)17));
+                            market = (int)GameCommon.Data.MarketType.AppFree;
                             break;
                         case 18:
-                            num3 = ((int)((GameCommon.Data.MarketType)18));
+                            market = (int)GameCommon.Data.MarketType.NStore;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(GameCommon.Data.MarketType), num3);
+                            reader.ThrowEnumException(typeof(GameCommon.Data.MarketType), market);
                             break;
                     }
-                    GameCommon.Data.MarketType key3 = ((GameCommon.Data.MarketType)num3);
-                    instance.Market = key3;
+                    instance.Market = (GameCommon.Data.MarketType)market;
                     break;
                 case 6:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string str3 = reader.ReadString();
-                    if(str3 != null)
-                        instance.Country = str3;
+                    string country = reader.ReadString();
+                    if(country != null)
+                        instance.Country = country;
                     break;
                 case 7:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num4 = reader.ReadInt32();
-                    switch(((int)num4)) {
+                    int locale = reader.ReadInt32();
+                    switch(locale) {
                         case 0:
-                            num4 = ((int)((Core.Utility.LocaleCode)0));
+                            locale = (int)Core.Utility.LocaleCode.None;
                             break;
                         case 1033:
-                            num4 = ((int)((Core.Utility.LocaleCode)1033));
+                            locale = (int)Core.Utility.LocaleCode.English;
                             break;
                         case 1042:
-                            num4 = ((int)((Core.Utility.LocaleCode)1042));
+                            locale = (int)Core.Utility.LocaleCode.Korean;
                             break;
                         case 1041:
-                            num4 = ((int)((Core.Utility.LocaleCode)1041));
+                            locale = (int)Core.Utility.LocaleCode.Japanese;
                             break;
                         case 2052:
-                            num4 = ((int)((Core.Utility.LocaleCode)2052));
+                            locale = (int)Core.Utility.LocaleCode.SimplifiedChinese;
                             break;
                         case 1028:
-                            num4 = ((int)((Core.Utility.LocaleCode)1028));
+                            locale = (int)Core.Utility.LocaleCode.TraditionalChinese;
                             break;
                         case 1031:
-                            num4 = ((int)((Core.Utility.LocaleCode)1031));
+                            locale = (int)Core.Utility.LocaleCode.German;
                             break;
                         case 1036:
-                            num4 = ((int)((Core.Utility.LocaleCode)1036));
+                            locale = (int)Core.Utility.LocaleCode.French;
                             break;
                         case 1034:
-                            num4 = ((int)((Core.Utility.LocaleCode)1034));
+                            locale = (int)Core.Utility.LocaleCode.Spanish;
                             break;
                         case 1049:
-                            num4 = ((int)((Core.Utility.LocaleCode)1049));
+                            locale = (int)Core.Utility.LocaleCode.Russian;
                             break;
                         case 1054:
-                            num4 = ((int)((Core.Utility.LocaleCode)1054));
+                            locale = (int)Core.Utility.LocaleCode.Thai;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(Core.Utility.LocaleCode), num4);
+                            reader.ThrowEnumException(typeof(Core.Utility.LocaleCode), locale);
                             break;
                     }
-                    Core.Utility.LocaleCode key4 = ((Core.Utility.LocaleCode)num4);
-                    instance.Locale = key4;
+                    instance.Locale = (Core.Utility.LocaleCode)locale;
                     break;
                 case 8:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string str4 = reader.ReadString();
-                    if(str4 != null)
-                        instance.PhoneNumber = str4;
+                    string phoneNumber = reader.ReadString();
+                    if(phoneNumber != null)
+                        instance.PhoneNumber = phoneNumber;
                     break;
                 case 9:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num5 = reader.ReadInt32();
-                    switch(((int)num5)) {
+                    int additionalAuthType = reader.ReadInt32();
+                    switch(additionalAuthType) {
                         case 1:
-                            num5 = ((int)((GameCommon.Data.AuthType)1));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.Impersonation;
                             break;
                         case 2:
-                            num5 = ((int)((GameCommon.Data.AuthType)2));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.Bot;
                             break;
                         case 3:
-                            num5 = ((int)((GameCommon.Data.AuthType)3));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.Simple;
                             break;
                         case 4:
-                            num5 = ((int)((GameCommon.Data.AuthType)4));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.Guest;
                             break;
                         case 5:
-                            num5 = ((int)((GameCommon.Data.AuthType)5));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.Google;
                             break;
                         case 7:
-                            num5 = ((int)((GameCommon.Data.AuthType)7));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.Facebook;
                             break;
                         case 8:
-                            num5 = ((int)((GameCommon.Data.AuthType)8));
+                            additionalAuthType = (int)GameCommon.Data.AuthType.GameCenter;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(GameCommon.Data.AuthType), num5);
+                            reader.ThrowEnumException(typeof(GameCommon.Data.AuthType), additionalAuthType);
                             break;
                     }
-                    GameCommon.Data.AuthType key5 = ((GameCommon.Data.AuthType)num5);
-                    instance.AdditionalAuthType = key5;
+                    instance.AdditionalAuthType = (GameCommon.Data.AuthType)additionalAuthType;
                     break;
                 case 10:
                     if(instance == null) {
@@ -650,16 +645,16 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoReader.NoteObject(instance, reader);
                     }
                     // The value is stored without a range check, including negatives and zero.
-                    int num6 = reader.ReadInt32();
-                    instance.ClientAppVersion = num6;
+                    int clientAppVersion = reader.ReadInt32();
+                    instance.ClientAppVersion = clientAppVersion;
                     break;
                 case 11:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqLogin();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    int num7 = reader.ReadInt32();
-                    instance.ClientBuildNumber = num7;
+                    int clientBuildNumber = reader.ReadInt32();
+                    instance.ClientBuildNumber = clientBuildNumber;
                     break;
                 default:
                     if(instance == null) {
@@ -733,16 +728,16 @@ public sealed partial class GameCommonSerializer : ProtoBuf.Meta.TypeModel {
                     // The cast is unchecked, so an int that matches no UserTutorial member is
                     // stored as it is rather than rejected. Any value the writer sends round-trips
                     // unchanged.
-                    GameCommon.Model.UserTutorial num1 = ((GameCommon.Model.UserTutorial)reader.ReadInt32());
-                    instance.Tutorial = num1;
+                    GameCommon.Model.UserTutorial tutorial = ((GameCommon.Model.UserTutorial)reader.ReadInt32());
+                    instance.Tutorial = tutorial;
                     break;
                 case 2:
                     if(instance == null) {
                         instance = new GameCommon.Message.PqProgressTutorial();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    GameCommon.Model.UserTutorialProgress num2 = ((GameCommon.Model.UserTutorialProgress)reader.ReadInt32());
-                    instance.TutorialProgress = num2;
+                    GameCommon.Model.UserTutorialProgress tutorialProgress = ((GameCommon.Model.UserTutorialProgress)reader.ReadInt32());
+                    instance.TutorialProgress = tutorialProgress;
                     break;
                 default:
                     if(instance == null) {
