@@ -29,17 +29,17 @@ public sealed partial class GameCommonSerializer : TypeModel {
 					// being stored as an undefined enum value.
 					switch (value) {
 						case 0:
-							result = (GameCommon.Message.GameResult)0; break;
+							result = GameCommon.Message.GameResult.None; break;
 						case 1:
-							result = (GameCommon.Message.GameResult)1; break;
+							result = GameCommon.Message.GameResult.Victory; break;
 						case 2:
-							result = (GameCommon.Message.GameResult)2; break;
+							result = GameCommon.Message.GameResult.Defeat; break;
 						case 3:
-							result = (GameCommon.Message.GameResult)3; break;
+							result = GameCommon.Message.GameResult.Abort; break;
 						case 4:
-							result = (GameCommon.Message.GameResult)4; break;
+							result = GameCommon.Message.GameResult.QuickPlay; break;
 						case 5:
-							result = (GameCommon.Message.GameResult)5; break;
+							result = GameCommon.Message.GameResult.Disconnected; break;
 						// Adding a GameResult member needs a matching case here and in each
 						// writer, or that value throws on read or write.
 						default:
@@ -238,25 +238,25 @@ public sealed partial class GameCommonSerializer : TypeModel {
 		GameCommon.Message.GameResult result = instance.Result;
 		// A zero value is omitted from the stream, so the reader leaves the property at the
 		// instance's existing value.
-		if (result != (GameCommon.Message.GameResult)0) {
+		if (result != GameCommon.Message.GameResult.None) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (result) {
-				case (GameCommon.Message.GameResult)0:
+				case GameCommon.Message.GameResult.None:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case (GameCommon.Message.GameResult)1:
+				case GameCommon.Message.GameResult.Victory:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case (GameCommon.Message.GameResult)2:
+				case GameCommon.Message.GameResult.Defeat:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case (GameCommon.Message.GameResult)3:
+				case GameCommon.Message.GameResult.Abort:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case (GameCommon.Message.GameResult)4:
+				case GameCommon.Message.GameResult.QuickPlay:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case (GameCommon.Message.GameResult)5:
+				case GameCommon.Message.GameResult.Disconnected:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				// Values outside 0–5 throw instead of writing a number the reader would reject.
@@ -302,17 +302,17 @@ public sealed partial class GameCommonSerializer : TypeModel {
 					int value = reader.ReadInt32();
 					switch (value) {
 						case 0:
-							result = (GameCommon.Message.GameResult)0; break;
+							result = GameCommon.Message.GameResult.None; break;
 						case 1:
-							result = (GameCommon.Message.GameResult)1; break;
+							result = GameCommon.Message.GameResult.Victory; break;
 						case 2:
-							result = (GameCommon.Message.GameResult)2; break;
+							result = GameCommon.Message.GameResult.Defeat; break;
 						case 3:
-							result = (GameCommon.Message.GameResult)3; break;
+							result = GameCommon.Message.GameResult.Abort; break;
 						case 4:
-							result = (GameCommon.Message.GameResult)4; break;
+							result = GameCommon.Message.GameResult.QuickPlay; break;
 						case 5:
-							result = (GameCommon.Message.GameResult)5; break;
+							result = GameCommon.Message.GameResult.Disconnected; break;
 						default:
 							// An unknown GameResult number throws rather than being stored.
 							reader.ThrowEnumException(typeof(GameCommon.Message.GameResult), value);
@@ -380,20 +380,20 @@ public sealed partial class GameCommonSerializer : TypeModel {
 			ProtoWriter.WriteInt64(channel, writer);
 		}
 		GameCommon.Model.ChatChannelType channelType = instance.Type;
-		if (channelType != (GameCommon.Model.ChatChannelType)0) {
+		if (channelType != GameCommon.Model.ChatChannelType.None) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// Only channel types 0–3 are valid. Others throw, mirroring the reader.
 			switch (channelType) {
-				case (GameCommon.Model.ChatChannelType)0:
+				case GameCommon.Model.ChatChannelType.None:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case (GameCommon.Model.ChatChannelType)1:
+				case GameCommon.Model.ChatChannelType.Normal:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case (GameCommon.Model.ChatChannelType)2:
+				case GameCommon.Model.ChatChannelType.Private:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case (GameCommon.Model.ChatChannelType)3:
+				case GameCommon.Model.ChatChannelType.Guild:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -429,13 +429,13 @@ public sealed partial class GameCommonSerializer : TypeModel {
 					int value = reader.ReadInt32();
 					switch (value) {
 						case 0:
-							channelType = (GameCommon.Model.ChatChannelType)0; break;
+							channelType = GameCommon.Model.ChatChannelType.None; break;
 						case 1:
-							channelType = (GameCommon.Model.ChatChannelType)1; break;
+							channelType = GameCommon.Model.ChatChannelType.Normal; break;
 						case 2:
-							channelType = (GameCommon.Model.ChatChannelType)2; break;
+							channelType = GameCommon.Model.ChatChannelType.Private; break;
 						case 3:
-							channelType = (GameCommon.Model.ChatChannelType)3; break;
+							channelType = GameCommon.Model.ChatChannelType.Guild; break;
 						default:
 							reader.ThrowEnumException(typeof(GameCommon.Model.ChatChannelType), value);
 							break;

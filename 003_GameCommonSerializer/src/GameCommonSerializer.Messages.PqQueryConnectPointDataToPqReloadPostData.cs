@@ -138,22 +138,22 @@ public sealed partial class GameCommonSerializer : TypeModel
 		global::GameCommon.Data.CoplayType CoplayTypeLocal = instance.CoplayType;
 		// Values outside 0–3 reach the default branch and throw rather than being sent as raw
 		// numbers.
-		if (CoplayTypeLocal != ((global::GameCommon.Data.CoplayType)0)) {
+		if (CoplayTypeLocal != global::GameCommon.Data.CoplayType.None) {
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 
 			// convert and write the enumeration
 			switch((global::GameCommon.Data.CoplayType)CoplayTypeLocal)
 			{
-			case ((global::GameCommon.Data.CoplayType)0):
+			case global::GameCommon.Data.CoplayType.None:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ((global::GameCommon.Data.CoplayType)1):
+			case global::GameCommon.Data.CoplayType.Group:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ((global::GameCommon.Data.CoplayType)2):
+			case global::GameCommon.Data.CoplayType.GuildMember:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ((global::GameCommon.Data.CoplayType)3):
+			case global::GameCommon.Data.CoplayType.Adventurer:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -212,16 +212,16 @@ public sealed partial class GameCommonSerializer : TypeModel
 					switch(CoplayTypeValue)
 					{
 					case 0:
-						instance.CoplayType = (global::GameCommon.Data.CoplayType)0;
+						instance.CoplayType = global::GameCommon.Data.CoplayType.None;
 						break;
 					case 1:
-						instance.CoplayType = (global::GameCommon.Data.CoplayType)1;
+						instance.CoplayType = global::GameCommon.Data.CoplayType.Group;
 						break;
 					case 2:
-						instance.CoplayType = (global::GameCommon.Data.CoplayType)2;
+						instance.CoplayType = global::GameCommon.Data.CoplayType.GuildMember;
 						break;
 					case 3:
-						instance.CoplayType = (global::GameCommon.Data.CoplayType)3;
+						instance.CoplayType = global::GameCommon.Data.CoplayType.Adventurer;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::GameCommon.Data.CoplayType), CoplayTypeValue);
@@ -401,25 +401,25 @@ public sealed partial class GameCommonSerializer : TypeModel
 			{
 			// No case exists for 6, so writing any AuthType other than 1–5, 7 or 8 throws rather
 			// than sending an unrecognised number.
-			case ((global::GameCommon.Data.AuthType)1):
+			case global::GameCommon.Data.AuthType.Impersonation:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ((global::GameCommon.Data.AuthType)2):
+			case global::GameCommon.Data.AuthType.Bot:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ((global::GameCommon.Data.AuthType)3):
+			case global::GameCommon.Data.AuthType.Simple:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ((global::GameCommon.Data.AuthType)4):
+			case global::GameCommon.Data.AuthType.Guest:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ((global::GameCommon.Data.AuthType)5):
+			case global::GameCommon.Data.AuthType.Google:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ((global::GameCommon.Data.AuthType)7):
+			case global::GameCommon.Data.AuthType.Facebook:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case ((global::GameCommon.Data.AuthType)8):
+			case global::GameCommon.Data.AuthType.GameCenter:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
 			default:
@@ -469,25 +469,25 @@ public sealed partial class GameCommonSerializer : TypeModel
 					switch(AuthTypeValue)
 					{
 					case 1:
-						instance.AuthType = (global::GameCommon.Data.AuthType)1;
+						instance.AuthType = global::GameCommon.Data.AuthType.Impersonation;
 						break;
 					case 2:
-						instance.AuthType = (global::GameCommon.Data.AuthType)2;
+						instance.AuthType = global::GameCommon.Data.AuthType.Bot;
 						break;
 					case 3:
-						instance.AuthType = (global::GameCommon.Data.AuthType)3;
+						instance.AuthType = global::GameCommon.Data.AuthType.Simple;
 						break;
 					case 4:
-						instance.AuthType = (global::GameCommon.Data.AuthType)4;
+						instance.AuthType = global::GameCommon.Data.AuthType.Guest;
 						break;
 					case 5:
-						instance.AuthType = (global::GameCommon.Data.AuthType)5;
+						instance.AuthType = global::GameCommon.Data.AuthType.Google;
 						break;
 					case 7:
-						instance.AuthType = (global::GameCommon.Data.AuthType)7;
+						instance.AuthType = global::GameCommon.Data.AuthType.Facebook;
 						break;
 					case 8:
-						instance.AuthType = (global::GameCommon.Data.AuthType)8;
+						instance.AuthType = global::GameCommon.Data.AuthType.GameCenter;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(global::GameCommon.Data.AuthType), AuthTypeValue);
