@@ -24,66 +24,66 @@ public sealed partial class GameCommonSerializer: TypeModel
         {
             if (num == 1)
             {
-                int num2 = reader.ReadInt32();
-                AuthType key2;
+                int number = reader.ReadInt32();
+                AuthType authType;
                 // The accepted key codes are 1 to 5, 7 and 8; 6 is not mapped and is rejected like
                 // any other unknown code. The table must match the AuthType writer, or entries
                 // will not round-trip.
-                if (num2 != 1)
+                if (number != 1)
                 {
-                    if (num2 != 2)
+                    if (number != 2)
                     {
-                        if (num2 != 3)
+                        if (number != 3)
                         {
-                            if (num2 != 4)
+                            if (number != 4)
                             {
-                                if (num2 != 5)
+                                if (number != 5)
                                 {
-                                    if (num2 != 7)
+                                    if (number != 7)
                                     {
-                                        if (num2 != 8)
+                                        if (number != 8)
                                         {
-                                            reader.ThrowEnumException(typeof(AuthType), num2);
+                                            reader.ThrowEnumException(typeof(AuthType), number);
                                             // ThrowEnumException throws, so this assignment never
-                                            // takes effect; it only makes key2 definitely assigned
+                                            // takes effect; it only makes authType definitely assigned
                                             // for the compiler.
-                                            key2 = 0;
+                                            authType = 0;
                                         }
                                         else
                                         {
-                                            key2 = AuthType.GameCenter;
+                                            authType = AuthType.GameCenter;
                                         }
                                     }
                                     else
                                     {
-                                        key2 = AuthType.Facebook;
+                                        authType = AuthType.Facebook;
                                     }
                                 }
                                 else
                                 {
-                                    key2 = AuthType.Google;
+                                    authType = AuthType.Google;
                                 }
                             }
                             else
                             {
-                                key2 = AuthType.Guest;
+                                authType = AuthType.Guest;
                             }
                         }
                         else
                         {
-                            key2 = AuthType.Simple;
+                            authType = AuthType.Simple;
                         }
                     }
                     else
                     {
-                        key2 = AuthType.Bot;
+                        authType = AuthType.Bot;
                     }
                 }
                 else
                 {
-                    key2 = AuthType.Impersonation;
+                    authType = AuthType.Impersonation;
                 }
-                key = key2;
+                key = authType;
             }
             else if (num != 2)
             {
@@ -882,62 +882,62 @@ public sealed partial class GameCommonSerializer: TypeModel
         {
             if (num == 1)
             {
-                int num2 = reader.ReadInt32();
-                AuthType key2;
+                int number = reader.ReadInt32();
+                AuthType authType;
                 // The key codes are the same 1 to 5, 7 and 8 as the writer above. Code 6 throws.
-                if (num2 != 1)
+                if (number != 1)
                 {
-                    if (num2 != 2)
+                    if (number != 2)
                     {
-                        if (num2 != 3)
+                        if (number != 3)
                         {
-                            if (num2 != 4)
+                            if (number != 4)
                             {
-                                if (num2 != 5)
+                                if (number != 5)
                                 {
-                                    if (num2 != 7)
+                                    if (number != 7)
                                     {
-                                        if (num2 != 8)
+                                        if (number != 8)
                                         {
-                                            reader.ThrowEnumException(typeof(AuthType), num2);
+                                            reader.ThrowEnumException(typeof(AuthType), number);
                                             // Never takes effect, because the call above throws.
-                                            key2 = 0;
+                                            authType = 0;
                                         }
                                         else
                                         {
-                                            key2 = AuthType.GameCenter;
+                                            authType = AuthType.GameCenter;
                                         }
                                     }
                                     else
                                     {
-                                        key2 = AuthType.Facebook;
+                                        authType = AuthType.Facebook;
                                     }
                                 }
                                 else
                                 {
-                                    key2 = AuthType.Google;
+                                    authType = AuthType.Google;
                                 }
                             }
                             else
                             {
-                                key2 = AuthType.Guest;
+                                authType = AuthType.Guest;
                             }
                         }
                         else
                         {
-                            key2 = AuthType.Simple;
+                            authType = AuthType.Simple;
                         }
                     }
                     else
                     {
-                        key2 = AuthType.Bot;
+                        authType = AuthType.Bot;
                     }
                 }
                 else
                 {
-                    key2 = AuthType.Impersonation;
+                    authType = AuthType.Impersonation;
                 }
-                key = key2;
+                key = authType;
             }
             else if (num != 2)
             {
