@@ -26,6 +26,34 @@ public sealed partial class GameCommonSerializer : TypeModel
 		ProtoReader.EndSubItem(t, r);
 	}
 	static T[] ReadArray<T>(T[] a, ProtoReader r, WireType k, System.Func<ProtoReader, T> f) { List<T> l = a == null ? new List<T>() : new List<T>(a); ReadList(l, r, k, f); return l.ToArray(); }
+	// A dictionary tracker's surrogate: field 1 repeats one Change for each changed key.
+	static void WriteChanges<TKey, TValue>(TrackableDictionaryTrackerSurrogate<TKey, TValue> v, ProtoWriter w, System.Action<TrackableDictionaryTrackerSurrogate<TKey, TValue>.Change, ProtoWriter> f) { CheckType(v); if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<TKey, TValue>.Change i in v.ChangeList) WriteSub(1, i, w, f); }
+	static TrackableDictionaryTrackerSurrogate<TKey, TValue> ReadChanges<TKey, TValue>(TrackableDictionaryTrackerSurrogate<TKey, TValue> v, ProtoReader r, System.Func<TrackableDictionaryTrackerSurrogate<TKey, TValue>.Change, ProtoReader, TrackableDictionaryTrackerSurrogate<TKey, TValue>.Change> f)
+	{
+		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<TKey, TValue>(), r);
+		int n;
+		while ((n = r.ReadFieldHeader()) > 0)
+			switch (n)
+			{
+				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<TKey, TValue>.Change>()), r, f); break;
+				default: r.SkipField(); break;
+			}
+		return v;
+	}
+	// EnvelopedObject<T>: field 1 holds the value, left out while it is the default.
+	static void WriteEnveloped<T>(EnvelopedObject<T> v, ProtoWriter w, WireType k, System.Action<T, ProtoWriter> f) { CheckType(v); if (!EqualityComparer<T>.Default.Equals(v.Value, default(T))) { ProtoWriter.WriteFieldHeader(1, k, w); f(v.Value, w); } }
+	static EnvelopedObject<T> ReadEnveloped<T>(EnvelopedObject<T> v, ProtoReader r, System.Func<ProtoReader, T> f)
+	{
+		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<T>(), r);
+		int n;
+		while ((n = r.ReadFieldHeader()) > 0)
+			switch (n)
+			{
+				case 1: v.Value = f(r); break;
+				default: r.SkipField(); break;
+			}
+		return v;
+	}
 	static void Write(TrackableDictionaryTracker<int, UserItem> v, ProtoWriter w) => Write((TrackableDictionaryTrackerSurrogate<int, UserItem>)v, w);
 	static TrackableDictionaryTracker<int, UserItem> Read(TrackableDictionaryTracker<int, UserItem> v, ProtoReader r) => Read((TrackableDictionaryTrackerSurrogate<int, UserItem>)v, r);
 	static void Write(TrackableDictionaryTracker<byte, UserTeam> v, ProtoWriter w) => Write((TrackableDictionaryTrackerSurrogate<byte, UserTeam>)v, w);
@@ -4885,23 +4913,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 	}
 	static void Write(TrackablePocoTracker<IUserData> v, ProtoWriter w) => Write((TrackableUserDataTrackerSurrogate)v, w);
 	static TrackablePocoTracker<IUserData> Read(TrackablePocoTracker<IUserData> v, ProtoReader r) => Read((TrackableUserDataTrackerSurrogate)v, r);
-	static void Write(TrackableDictionaryTrackerSurrogate<int, UserItem> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, UserItem>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, UserItem> Read(TrackableDictionaryTrackerSurrogate<int, UserItem> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, UserItem>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, UserItem>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, UserItem> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, UserItem> Read(TrackableDictionaryTrackerSurrogate<int, UserItem> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, UserItem>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -4923,23 +4936,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserTeam> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<byte, UserTeam>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<byte, UserTeam> Read(TrackableDictionaryTrackerSurrogate<byte, UserTeam> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<byte, UserTeam>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<byte, UserTeam>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserTeam> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<byte, UserTeam> Read(TrackableDictionaryTrackerSurrogate<byte, UserTeam> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserTeam>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -4961,23 +4959,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless> Read(TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless> Read(TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserTeamEndless>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -4999,23 +4982,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, UserTank> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, UserTank>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, UserTank> Read(TrackableDictionaryTrackerSurrogate<int, UserTank> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, UserTank>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, UserTank>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, UserTank> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, UserTank> Read(TrackableDictionaryTrackerSurrogate<int, UserTank> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, UserTank>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5037,23 +5005,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, UserSoulStone> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, UserSoulStone>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, UserSoulStone> Read(TrackableDictionaryTrackerSurrogate<int, UserSoulStone> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, UserSoulStone>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, UserSoulStone>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, UserSoulStone> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, UserSoulStone> Read(TrackableDictionaryTrackerSurrogate<int, UserSoulStone> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, UserSoulStone>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5075,23 +5028,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<byte, long> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<byte, long>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<byte, long> Read(TrackableDictionaryTrackerSurrogate<byte, long> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<byte, long>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<byte, long>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<byte, long> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<byte, long> Read(TrackableDictionaryTrackerSurrogate<byte, long> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<byte, long>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5113,23 +5051,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, UserFriend> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, UserFriend>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, UserFriend> Read(TrackableDictionaryTrackerSurrogate<int, UserFriend> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, UserFriend>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, UserFriend>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, UserFriend> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, UserFriend> Read(TrackableDictionaryTrackerSurrogate<int, UserFriend> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, UserFriend>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5151,23 +5074,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, UserMission> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, UserMission>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, UserMission> Read(TrackableDictionaryTrackerSurrogate<int, UserMission> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, UserMission>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, UserMission>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, UserMission> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, UserMission> Read(TrackableDictionaryTrackerSurrogate<int, UserMission> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, UserMission>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5189,23 +5097,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, int> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, int>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, int> Read(TrackableDictionaryTrackerSurrogate<int, int> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, int>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, int>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, int> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, int> Read(TrackableDictionaryTrackerSurrogate<int, int> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, int>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5227,23 +5120,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, UserPost> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, UserPost>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, UserPost> Read(TrackableDictionaryTrackerSurrogate<int, UserPost> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, UserPost>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, UserPost>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, UserPost> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, UserPost> Read(TrackableDictionaryTrackerSurrogate<int, UserPost> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, UserPost>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5265,23 +5143,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserPurchase> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<byte, UserPurchase>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<byte, UserPurchase> Read(TrackableDictionaryTrackerSurrogate<byte, UserPurchase> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<byte, UserPurchase>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<byte, UserPurchase>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserPurchase> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<byte, UserPurchase> Read(TrackableDictionaryTrackerSurrogate<byte, UserPurchase> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<byte, UserPurchase>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5303,23 +5166,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<short, short> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<short, short>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<short, short> Read(TrackableDictionaryTrackerSurrogate<short, short> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<short, short>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<short, short>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<short, short> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<short, short> Read(TrackableDictionaryTrackerSurrogate<short, short> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<short, short>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5341,23 +5189,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<int, short> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<int, short>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<int, short> Read(TrackableDictionaryTrackerSurrogate<int, short> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<int, short>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<int, short>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<int, short> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<int, short> Read(TrackableDictionaryTrackerSurrogate<int, short> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<int, short>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5379,23 +5212,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<short, System.DateTime> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<short, System.DateTime>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<short, System.DateTime> Read(TrackableDictionaryTrackerSurrogate<short, System.DateTime> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<short, System.DateTime>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<short, System.DateTime>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<short, System.DateTime> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<short, System.DateTime> Read(TrackableDictionaryTrackerSurrogate<short, System.DateTime> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<short, System.DateTime>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5417,23 +5235,8 @@ public sealed partial class GameCommonSerializer : TypeModel
 			}
 		return v;
 	}
-	static void Write(TrackableDictionaryTrackerSurrogate<byte, short> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.ChangeList != null) foreach (TrackableDictionaryTrackerSurrogate<byte, short>.Change i in v.ChangeList) WriteSub(1, i, w, Write);
-	}
-	static TrackableDictionaryTrackerSurrogate<byte, short> Read(TrackableDictionaryTrackerSurrogate<byte, short> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new TrackableDictionaryTrackerSurrogate<byte, short>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: ReadSubList(v.ChangeList ?? (v.ChangeList = new List<TrackableDictionaryTrackerSurrogate<byte, short>.Change>()), r, Read); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(TrackableDictionaryTrackerSurrogate<byte, short> v, ProtoWriter w) => WriteChanges(v, w, Write);
+	static TrackableDictionaryTrackerSurrogate<byte, short> Read(TrackableDictionaryTrackerSurrogate<byte, short> v, ProtoReader r) => ReadChanges(v, r, Read);
 	static void Write(TrackableDictionaryTrackerSurrogate<byte, short>.Change v, ProtoWriter w)
 	{
 		CheckType(v);
@@ -5726,145 +5529,25 @@ public sealed partial class GameCommonSerializer : TypeModel
 	static UserPermission Read(UserPermission v, ProtoReader r) => (UserPermission)r.ReadInt32();
 	static void Write(UserFlag v, ProtoWriter w) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt32((int)v, w); }
 	static UserFlag Read(UserFlag v, ProtoReader r) => (UserFlag)r.ReadInt32();
-	static void Write(EnvelopedObject<string> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, w); ProtoWriter.WriteString(v.Value, w); }
-	}
-	static EnvelopedObject<string> Read(EnvelopedObject<string> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<string>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = r.ReadString(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<UserPermission> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt32((int)v.Value, w); }
-	}
-	static EnvelopedObject<UserPermission> Read(EnvelopedObject<UserPermission> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<UserPermission>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = (UserPermission)r.ReadInt32(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<int> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt32(v.Value, w); }
-	}
-	static EnvelopedObject<int> Read(EnvelopedObject<int> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<int>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = r.ReadInt32(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<short> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt16(v.Value, w); }
-	}
-	static EnvelopedObject<short> Read(EnvelopedObject<short> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<short>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = r.ReadInt16(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
+	static void Write(EnvelopedObject<string> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.String, ProtoWriter.WriteString);
+	static EnvelopedObject<string> Read(EnvelopedObject<string> v, ProtoReader r) => ReadEnveloped(v, r, reader => reader.ReadString());
+	static void Write(EnvelopedObject<UserPermission> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, (value, writer) => ProtoWriter.WriteInt32((int)value, writer));
+	static EnvelopedObject<UserPermission> Read(EnvelopedObject<UserPermission> v, ProtoReader r) => ReadEnveloped(v, r, reader => (UserPermission)reader.ReadInt32());
+	static void Write(EnvelopedObject<int> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, ProtoWriter.WriteInt32);
+	static EnvelopedObject<int> Read(EnvelopedObject<int> v, ProtoReader r) => ReadEnveloped(v, r, reader => reader.ReadInt32());
+	static void Write(EnvelopedObject<short> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, ProtoWriter.WriteInt16);
+	static EnvelopedObject<short> Read(EnvelopedObject<short> v, ProtoReader r) => ReadEnveloped(v, r, reader => reader.ReadInt16());
 	static void Write(EnvelopedObject<System.DateTime> v, ProtoWriter w)
 	{
 		CheckType(v);
 		ProtoWriter.WriteFieldHeader(1, WireType.String, w); BclHelpers.WriteDateTime(v.Value, w);
 	}
-	static EnvelopedObject<System.DateTime> Read(EnvelopedObject<System.DateTime> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<System.DateTime>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = BclHelpers.ReadDateTime(r); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<byte> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteByte(v.Value, w); }
-	}
-	static EnvelopedObject<byte> Read(EnvelopedObject<byte> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<byte>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = r.ReadByte(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<UserTutorial> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt32((int)v.Value, w); }
-	}
-	static EnvelopedObject<UserTutorial> Read(EnvelopedObject<UserTutorial> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<UserTutorial>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = (UserTutorial)r.ReadInt32(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<UserFlag> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt32((int)v.Value, w); }
-	}
-	static EnvelopedObject<UserFlag> Read(EnvelopedObject<UserFlag> v, ProtoReader r)
-	{
-		if (v == null) ProtoReader.NoteObject(v = new EnvelopedObject<UserFlag>(), r);
-		int f;
-		while ((f = r.ReadFieldHeader()) > 0)
-			switch (f)
-			{
-				case 1: v.Value = (UserFlag)r.ReadInt32(); break;
-				default: r.SkipField(); break;
-			}
-		return v;
-	}
-	static void Write(EnvelopedObject<UserConfigFlag> v, ProtoWriter w)
-	{
-		CheckType(v);
-		if (v.Value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, w); ProtoWriter.WriteInt32((int)v.Value, w); }
-	}
+	static EnvelopedObject<System.DateTime> Read(EnvelopedObject<System.DateTime> v, ProtoReader r) => ReadEnveloped(v, r, BclHelpers.ReadDateTime);
+	static void Write(EnvelopedObject<byte> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, ProtoWriter.WriteByte);
+	static EnvelopedObject<byte> Read(EnvelopedObject<byte> v, ProtoReader r) => ReadEnveloped(v, r, reader => reader.ReadByte());
+	static void Write(EnvelopedObject<UserTutorial> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, (value, writer) => ProtoWriter.WriteInt32((int)value, writer));
+	static EnvelopedObject<UserTutorial> Read(EnvelopedObject<UserTutorial> v, ProtoReader r) => ReadEnveloped(v, r, reader => (UserTutorial)reader.ReadInt32());
+	static void Write(EnvelopedObject<UserFlag> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, (value, writer) => ProtoWriter.WriteInt32((int)value, writer));
+	static EnvelopedObject<UserFlag> Read(EnvelopedObject<UserFlag> v, ProtoReader r) => ReadEnveloped(v, r, reader => (UserFlag)reader.ReadInt32());
+	static void Write(EnvelopedObject<UserConfigFlag> v, ProtoWriter w) => WriteEnveloped(v, w, WireType.Variant, (value, writer) => ProtoWriter.WriteInt32((int)value, writer));
 }
